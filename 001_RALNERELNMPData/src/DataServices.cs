@@ -112,7 +112,7 @@ namespace RALNEREL.NMP.Data
 
             // Any manure type other than Wet uses the dry templates. The "_ALL" variants are
             // chosen when all manure is applied off the farm.
-            if (farmManureType == FarmManureTypeEnum.Wet)
+            if (farmManureType == FarmManureTypeEnum.WetFarmManure)
             {
                 if (isAllManureAppliedOffFarm)
                 {
