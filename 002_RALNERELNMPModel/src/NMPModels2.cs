@@ -101,7 +101,11 @@ namespace RALNEREL.NMP.Model
         DryStackedLitter,
         LagoonLiquid,
         LagoonSolids,
-        Slurry
+        Slurry,
+        SeparatedSolids,
+        ManureSolids,
+        CompostedMortality,
+        OtherDryWaste
     }
 
     /// <summary>

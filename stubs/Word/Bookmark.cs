@@ -4,10 +4,8 @@ using System.Runtime.InteropServices;
 namespace Microsoft.Office.Interop.Word
 {
     /// <summary>
-    /// The Guid and TypeIdentifier tie this embedded type to Word's Bookmark interface.
     /// </summary>
     [Guid("00020968-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     [ComImport]
     [DefaultMember("Name")]
     public interface Bookmark

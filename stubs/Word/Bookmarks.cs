@@ -3,7 +3,6 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Office.Interop.Word
 {
-    [TypeIdentifier]
     [Guid("00020967-0000-0000-C000-000000000046")]
     [ComImport]
     public interface Bookmarks : IEnumerable

@@ -5,7 +5,6 @@ using System.Runtime.InteropServices;
 namespace Microsoft.Office.Interop.Word
 {
     [Guid("0002094B-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     [ComImport]
     [DefaultMember("Item")]
     public interface Columns : IEnumerable

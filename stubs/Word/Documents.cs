@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 
 namespace Microsoft.Office.Interop.Word
 {
-    [TypeIdentifier]
     [Guid("0002096C-0000-0000-C000-000000000046")]
     [ComImport]
     [DefaultMember("Item")]

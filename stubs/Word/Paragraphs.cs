@@ -7,7 +7,6 @@ namespace Microsoft.Office.Interop.Word
     [Guid("00020958-0000-0000-C000-000000000046")]
     [ComImport]
     [DefaultMember("Item")]
-    [TypeIdentifier]
     public interface Paragraphs : IEnumerable
     {
         /// <summary>

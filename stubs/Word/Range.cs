@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 namespace Microsoft.Office.Interop.Word
 {
     [Guid("0002095E-0000-0000-C000-000000000046")]
-    [TypeIdentifier]
     [DefaultMember("Text")]
     [ComImport]
     public interface Range

@@ -4,7 +4,6 @@ using System.Runtime.InteropServices;
 namespace Microsoft.Office.Interop.Word
 {
     [ComImport]
-    [TypeIdentifier]
     [Guid("00020975-0000-0000-C000-000000000046")]
     [DefaultMember("Text")]
     public interface Selection

@@ -5,7 +5,6 @@ namespace Microsoft.Office.Interop.Word {
     /// Local type-equivalent copy of Word's Window interface, keyed by its GUID, so only this
     /// member is declared and no interop assembly is needed.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [global::System.Reflection.DefaultMemberAttribute("Caption")]
     [global::System.Runtime.InteropServices.GuidAttribute("00020962-0000-0000-C000-000000000046")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
@@ -29,7 +28,6 @@ namespace Microsoft.Office.Interop.Word {
     /// <summary>
     /// Enum values must match Word's own numbering, since they are passed through as raw integers.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute("00020905-0000-0000-c000-000000000046", "Microsoft.Office.Interop.Word.WdWindowState")]
     public enum WdWindowState {
         
         wdWindowStateNormal = 0,

@@ -4,7 +4,6 @@ namespace Microsoft.Office.Interop.Word {
     /// <summary>
     /// Local type-equivalent copy of Word's Windows collection; only enumeration is declared.
     /// </summary>
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
     [global::System.Reflection.DefaultMemberAttribute("Item")]
     [global::System.Runtime.InteropServices.GuidAttribute("00020961-0000-0000-C000-000000000046")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]

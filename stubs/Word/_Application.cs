@@ -7,7 +7,6 @@ namespace Microsoft.Office.Interop.Word
     [global::System.Runtime.InteropServices.GuidAttribute("00020970-0000-0000-C000-000000000046")]
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     [global::System.Reflection.DefaultMemberAttribute("Name")]
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
     public interface _Application
     {
         /// <summary>
@@ -16,6 +15,10 @@ namespace Microsoft.Office.Interop.Word
         /// </summary>
         [global::System.Runtime.InteropServices.DispIdAttribute(0x181)]
         void Activate();
+
+        Documents Documents { [global::System.Runtime.InteropServices.DispIdAttribute(6)] [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+
+        Selection Selection { [global::System.Runtime.InteropServices.DispIdAttribute(5)] [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
 
         /// <summary>
         /// Getter and setter share dispatch id 0x17.

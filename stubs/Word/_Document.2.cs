@@ -4,11 +4,7 @@ namespace Microsoft.Office.Interop.Word
     /// Local type-equivalent copy of Word's document interface, matched by GUID; declares only
     /// activating, closing and reaching its windows.
     /// </summary>
-    [global::System.Runtime.InteropServices.GuidAttribute("0002096B-0000-0000-C000-000000000046")]
-    [global::System.Runtime.InteropServices.ComImportAttribute()]
-    [global::System.Reflection.DefaultMemberAttribute("Name")]
-    [global::System.Runtime.InteropServices.TypeIdentifierAttribute()]
-    public interface _Document
+    public partial interface _Document
     {
         [global::System.Runtime.InteropServices.DispIdAttribute(0x71)]
         void Activate();

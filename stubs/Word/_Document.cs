@@ -4,10 +4,9 @@ using System.Runtime.InteropServices;
 namespace Microsoft.Office.Interop.Word
 {
     [ComImport]
-    [TypeIdentifier]
     [Guid("0002096B-0000-0000-C000-000000000046")]
     [DefaultMember("Name")]
-    public interface _Document
+    public partial interface _Document
     {
         Application Application
         {

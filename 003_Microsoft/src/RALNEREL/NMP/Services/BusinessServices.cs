@@ -484,7 +484,7 @@ namespace RALNEREL.NMP.Services
             {
                 // Poultry offers lagoon, compost, stack and direct-from-house systems but none of
                 // the covered-structure or scraped-lot systems that swine and dairy use.
-                case FarmPlan.FarmPlanTypeEnum.PoultryLitter:
+                case FarmPlan.FarmPlanTypeEnum.Poultry:
                     dictionary.Add("AnaerobicLagoon1Cell", "Anaerobic Lagoon - 1 Cell");
                     dictionary.Add("AnaerobicLagoon2OrMoreCells", "Anaerobic Lagoon - 2 or more Cells");
                     dictionary.Add("LitterOrManureCompostFacility", "Litter or Manure Compost Facility");
@@ -533,19 +533,19 @@ namespace RALNEREL.NMP.Services
             var dictionary = new Dictionary<String, String>();
                 switch (CowType)
                 {
-                    case CowTypeEnum.DryCow:
+                    case CowTypeEnum.DryCows:
                         dictionary.Add("Undefined", "Dry Cows - Is the manure collectable?");                        
                         dictionary.Add("NoManureCollected", "Dry cows are kept on pasture and none of their manure is collectable");
                         dictionary.Add("AllManureCollected", "Dry cows are housed, or in lots, where their manure can be collected");
                         dictionary.Add("SomeManureCollected", "Dry cows have access to pasture but are also fed in a barn or lot");
                         break;
-                    case  CowTypeEnum.Heifer:
+                    case  CowTypeEnum.Heifers:
                         dictionary.Add("Undefined", "Heifers - Is the manure collectable?");                        
                         dictionary.Add("NoManureCollected", "Heifers are kept on pasture and none of their manure is collectable");
                         dictionary.Add("AllManureCollected", "Heifers are housed, or in lots, where their manure can be collected");
                         dictionary.Add("SomeManureCollected", "Heifers have access to pasture but are also fed in a barn or lot");
                         break;
-                    case CowTypeEnum.Calf:
+                    case CowTypeEnum.Calves:
                         dictionary.Add("Undefined", "Calves - Is the manure collectable?");                        
                         dictionary.Add("NoManureCollected", "No manure collected");
                         dictionary.Add("AllManureCollected", "Calves are housed where their manure can be collected");
@@ -1160,7 +1160,7 @@ namespace RALNEREL.NMP.Services
         /// Builds the report in a fixed section order that follows the template. Farm info and
         /// waste systems come first, then nutrient data, then the on-farm sections, the land
         /// application summary, off-farm use, mortality, the emergency plan, and finally the
-        /// closure plan for field-stack farms only. No try/catch is used here, so any Interop
+        /// closure plan for wet farm manure farms only. No try/catch is used here, so any Interop
         /// failure goes to GetReportWordDocument's handlers.
         /// </summary>
         private static Document GetWordDocumentFromFarmPlan(FarmPlan farmPlan, ref OperationStatus operationStatus, Application wordApplication, string wordDocumentTemplatePath)
@@ -1212,7 +1212,7 @@ namespace RALNEREL.NMP.Services
             AddOffFarmUtilizationInfoToWordDocument(farmPlan.OffFarmUtilizationsAndNotes.OffFarmUtilizations, ref document);
             AddMortalityInfoToWordDocument(farmPlan.MortalityInfo, ref document);
             AddEmergencyActionPlanInfoToWordDocument(farmPlan.EmergencyActionPlanInfo, ref document);
-            if (farmPlan.FarmInfo.FarmManureType == FarmManureTypeEnum.FieldStack)
+            if (farmPlan.FarmInfo.FarmManureType == FarmManureTypeEnum.WetFarmManure)
             {
                 AddClosurePlanInfoToWordDocument(farmPlan.ClosurePlanInfo, ref document);
             }
@@ -1419,9 +1419,6 @@ namespace RALNEREL.NMP.Services
                 case FertilizerPMethodTypeEnum.SurfaceApplicationNotIncorporatedNovMarApr:
                     fertilizerPMethodConstant = 1;                                        
                     break;                
-                case FertilizerPMethodTypeEnum.IncorporatedImmediately:
-                    fertilizerPMethodConstant = 0.75;                                        
-                    break;
             }
             
             return fertilizerPMethodConstant;
@@ -1877,6 +1874,18 @@ namespace RALNEREL.NMP.Services
                 case ManureTypeUsedTypeEnum.Slurry:
                     manureNutrientConcentration = manureAnalysisNitrogenPhosphatePotassiumRatiosBase.Slurry;
                     break;
+                case ManureTypeUsedTypeEnum.SeparatedSolids:
+                    manureNutrientConcentration = manureAnalysisNitrogenPhosphatePotassiumRatiosBase.SeparatedSolids;
+                    break;
+                case ManureTypeUsedTypeEnum.ManureSolids:
+                    manureNutrientConcentration = manureAnalysisNitrogenPhosphatePotassiumRatiosBase.ManureSolids;
+                    break;
+                case ManureTypeUsedTypeEnum.CompostedMortality:
+                    manureNutrientConcentration = manureAnalysisNitrogenPhosphatePotassiumRatiosBase.CompostedMortality;
+                    break;
+                case ManureTypeUsedTypeEnum.OtherDryWaste:
+                    manureNutrientConcentration = manureAnalysisNitrogenPhosphatePotassiumRatiosBase.OtherDryWaste;
+                    break;
             }
             return manureNutrientConcentration;
         }
@@ -1980,7 +1989,7 @@ namespace RALNEREL.NMP.Services
             {
                 // Composted and caked manure are reported only for a historical analysis, because
                 // only that type carries them.
-                if (manureAnalysisNitrogenPhosphatePotassiumRatiosBase.ManureAnalysisType == ManureAnalysisTypeEnum.Historical)
+                if (manureAnalysisNitrogenPhosphatePotassiumRatiosBase.ManureAnalysisType == ManureAnalysisTypeEnum.HistoricalRecords)
                 {
                     // The cast is safe here because the type check above has already passed.
                     var manureNutrients = manureAnalysisNitrogenPhosphatePotassiumRatiosBase as
@@ -2064,7 +2073,7 @@ namespace RALNEREL.NMP.Services
             {
                 // Composted and caked remainders are filled only for historical losses. For
                 // estimated losses they keep their defaults.
-                if (nutrientAfterStorageLossesBase.NutrientAfterStorageLossesType == NutrientAfterStorageLossesTypeEnum.Historical)
+                if (nutrientAfterStorageLossesBase.NutrientAfterStorageLossesType == NutrientAfterStorageLossesTypeEnum.HistoricalRecords)
                 {
                     var nutrientAfterStorageLosses = nutrientAfterStorageLossesBase as NutrientAfterStorageHistoricalLosses;
                     manureTypeNitrogenPhosphateAmountsRemaining.DryComposted.Nitrogen = nutrientAfterStorageLosses.DryComposted.Nitrogen -

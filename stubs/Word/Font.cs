@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace Microsoft.Office.Interop.Word
+{
+    [ComImport]
+    [Guid("000209F5-0000-0000-C000-000000000046")]
+    public interface Font
+    {
+    }
+}

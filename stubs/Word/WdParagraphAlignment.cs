@@ -1,0 +1,7 @@
+namespace Microsoft.Office.Interop.Word
+{
+    public enum WdParagraphAlignment
+    {
+        wdAlignParagraphCenter = 1
+    }
+}
