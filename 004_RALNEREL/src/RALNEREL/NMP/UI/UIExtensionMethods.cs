@@ -1,6 +1,7 @@
 using System;
 using RALNEREL.NMP.Services;
 using RALNEREL.NMP.Model;
+using RALNEREL.NMP.UI.Forms;
 
 namespace RALNEREL.NMP.UI
 {

@@ -90,7 +90,7 @@ namespace RALNEREL.NMP.UI.Forms
 				txtWeightDryCows.Enabled = false;
 				txtWeightDryCows.Text = "0";
 				cboDryCowsManureCollectable.Enabled = false;
-				dairyInfo.ManureCollectionDryCows = ManureCollectionEnum.ManureNotCollected;
+				dairyInfo.ManureCollectionDryCows = ManureCollectionEnum.Undefined;
 			}
 
 			DryCowsManureCollectionItems(dairyInfo);
@@ -138,7 +138,7 @@ namespace RALNEREL.NMP.UI.Forms
 				txtWeightHeifers.Enabled = false;
 				txtWeightHeifers.Text = "0";
 				cboHeifersManureCollectable.Enabled = false;
-				dairyInfo.ManureCollectionHeifers = ManureCollectionEnum.ManureNotCollected;
+				dairyInfo.ManureCollectionHeifers = ManureCollectionEnum.Undefined;
 			}
 
 			HeifersManureCollectionItems(dairyInfo);
@@ -179,7 +179,7 @@ namespace RALNEREL.NMP.UI.Forms
 				txtWeightCalves.Enabled = false;
 				txtWeightCalves.Text = "0";
 				cboCalvesManureCollectable.Enabled = false;
-				dairyInfo.ManureCollectionCalves = ManureCollectionEnum.ManureNotCollected;
+				dairyInfo.ManureCollectionCalves = ManureCollectionEnum.Undefined;
 			}
 
 			CalvesManureCollectionItems(dairyInfo);
@@ -222,7 +222,7 @@ namespace RALNEREL.NMP.UI.Forms
 			OperationStatus operationStatus = new OperationStatus();
 			switch (dairyInfo.ManureCollectionDryCows)
 			{
-				case ManureCollectionEnum.ManureNotCollected:
+				case ManureCollectionEnum.Undefined:
 					dairyInfo.WasteHandlingSystemDryCows = "";
 					dairyInfo.NumberHoursManureCanBeCollectedDryCows = 0;
 
@@ -232,14 +232,14 @@ namespace RALNEREL.NMP.UI.Forms
 					txtNumberHoursManureCanBeCollectedDryCows.Enabled = false;
 					break;
 
-				case ManureCollectionEnum.ManureDepositedOnPasture:
+				case ManureCollectionEnum.NoManureCollected:
 					dairyInfo.NumberHoursManureCanBeCollectedDryCows = 0;
 					txtNumberHoursManureCanBeCollectedDryCows.Text = dairyInfo.NumberHoursManureCanBeCollectedDryCows.ConvertToStringRemoveZeros();
 
 					txtNumberHoursManureCanBeCollectedDryCows.Enabled = false;
 					break;
 
-				case ManureCollectionEnum.ManureCanBeCollectedFromCowsAtAnyTime:
+				case ManureCollectionEnum.AllManureCollected:
 					dairyInfo.NumberHoursManureCanBeCollectedDryCows = 24;
 					txtNumberHoursManureCanBeCollectedDryCows.Text = dairyInfo.NumberHoursManureCanBeCollectedDryCows.ConvertToStringRemoveZeros();
 					cboWasteHandlingSystemDryCows.Visible = true;
@@ -247,7 +247,7 @@ namespace RALNEREL.NMP.UI.Forms
 					txtNumberHoursManureCanBeCollectedDryCows.Enabled = false;
 					break;
 
-				case ManureCollectionEnum.ManureCanBeCollectedFromCowsAtLimitedHours:
+				case ManureCollectionEnum.SomeManureCollected:
 					cboWasteHandlingSystemDryCows.Visible = true;
 					cboWasteHandlingSystemDryCows.Enabled = true;
 
@@ -262,7 +262,7 @@ namespace RALNEREL.NMP.UI.Forms
 			cboWasteHandlingSystemDryCows.Items.Clear();
 
 			// Pasture mode shows a single "Pasture" item in place of the plan's systems.
-			if (dairyInfo.ManureCollectionDryCows == ManureCollectionEnum.ManureDepositedOnPasture)
+			if (dairyInfo.ManureCollectionDryCows == ManureCollectionEnum.NoManureCollected)
 			{
 				cboWasteHandlingSystemDryCows.Items.Add("Pasture");
 				cboWasteHandlingSystemDryCows.SelectedIndex = 0;
@@ -291,7 +291,7 @@ namespace RALNEREL.NMP.UI.Forms
 			OperationStatus operationStatus = new OperationStatus();
 			switch (dairyInfo.ManureCollectionHeifers)
 			{
-				case ManureCollectionEnum.ManureNotCollected:
+				case ManureCollectionEnum.Undefined:
 					dairyInfo.WasteHandlingSystemHeifers = "";
 					dairyInfo.NumberHoursManureCanBeCollectedHeifers = 0;
 
@@ -299,14 +299,14 @@ namespace RALNEREL.NMP.UI.Forms
 					txtNumberHoursManureCanBeCollectedHeifers.Enabled = false;
 					break;
 
-				case ManureCollectionEnum.ManureDepositedOnPasture:
+				case ManureCollectionEnum.NoManureCollected:
 					dairyInfo.NumberHoursManureCanBeCollectedHeifers = 0;
 					txtNumberHoursManureCanBeCollectedHeifers.Text = dairyInfo.NumberHoursManureCanBeCollectedHeifers.ConvertToStringRemoveZeros();
 
 					txtNumberHoursManureCanBeCollectedHeifers.Enabled = false;
 					break;
 
-				case ManureCollectionEnum.ManureCanBeCollectedFromCowsAtAnyTime:
+				case ManureCollectionEnum.AllManureCollected:
 					dairyInfo.NumberHoursManureCanBeCollectedHeifers = 24;
 					txtNumberHoursManureCanBeCollectedHeifers.Text = dairyInfo.NumberHoursManureCanBeCollectedHeifers.ConvertToStringRemoveZeros();
 					cboWasteHandlingSystemHeifers.Visible = true;
@@ -314,7 +314,7 @@ namespace RALNEREL.NMP.UI.Forms
 					txtNumberHoursManureCanBeCollectedHeifers.Enabled = false;
 					break;
 
-				case ManureCollectionEnum.ManureCanBeCollectedFromCowsAtLimitedHours:
+				case ManureCollectionEnum.SomeManureCollected:
 					cboWasteHandlingSystemHeifers.Visible = true;
 					cboWasteHandlingSystemHeifers.Enabled = true;
 
@@ -328,7 +328,7 @@ namespace RALNEREL.NMP.UI.Forms
 			List<WasteHandlingSystemBase> wasteHandlingSystems = _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems;
 			cboWasteHandlingSystemHeifers.Items.Clear();
 
-			if (dairyInfo.ManureCollectionHeifers == ManureCollectionEnum.ManureDepositedOnPasture)
+			if (dairyInfo.ManureCollectionHeifers == ManureCollectionEnum.NoManureCollected)
 			{
 				cboWasteHandlingSystemHeifers.Items.Add("Pasture");
 				cboWasteHandlingSystemHeifers.SelectedIndex = 0;
@@ -361,7 +361,7 @@ namespace RALNEREL.NMP.UI.Forms
 			OperationStatus operationStatus = new OperationStatus();
 			switch (dairyInfo.ManureCollectionCalves)
 			{
-				case ManureCollectionEnum.ManureNotCollected:
+				case ManureCollectionEnum.Undefined:
 					dairyInfo.WasteHandlingSystemCalves = "";
 					dairyInfo.AgeWhenMovedCalves = 0;
 
@@ -370,14 +370,14 @@ namespace RALNEREL.NMP.UI.Forms
 					txtAgeWhenMoved.Enabled = false;
 					break;
 
-				case ManureCollectionEnum.ManureDepositedOnPasture:
+				case ManureCollectionEnum.NoManureCollected:
 					dairyInfo.AgeWhenMovedCalves = 0;
 					txtAgeWhenMoved.Text = dairyInfo.AgeWhenMovedCalves.ConvertToStringRemoveZeros();
 
 					txtAgeWhenMoved.Enabled = false;
 					break;
 
-				case ManureCollectionEnum.ManureCanBeCollectedFromCowsAtAnyTime:
+				case ManureCollectionEnum.AllManureCollected:
 					dairyInfo.AgeWhenMovedCalves = 0;
 					txtAgeWhenMoved.Text = dairyInfo.AgeWhenMovedCalves.ConvertToStringRemoveZeros();
 					cboWasteHandlingSystemCalves.Visible = true;
@@ -385,7 +385,7 @@ namespace RALNEREL.NMP.UI.Forms
 					txtAgeWhenMoved.Enabled = false;
 					break;
 
-				case ManureCollectionEnum.ManureCanBeCollectedFromCowsAtLimitedHours:
+				case ManureCollectionEnum.SomeManureCollected:
 					// Age when moved calves
 					cboWasteHandlingSystemCalves.Visible = true;
 					cboWasteHandlingSystemCalves.Enabled = true;
@@ -400,7 +400,7 @@ namespace RALNEREL.NMP.UI.Forms
 			List<WasteHandlingSystemBase> wasteHandlingSystems = _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems;
 			cboWasteHandlingSystemCalves.Items.Clear();
 
-			if (dairyInfo.ManureCollectionCalves == ManureCollectionEnum.ManureDepositedOnPasture)
+			if (dairyInfo.ManureCollectionCalves == ManureCollectionEnum.NoManureCollected)
 			{
 				// Pasture shows an empty item for calves, where the dry-cow and heifer lists show
 				// "Pasture".
@@ -449,13 +449,13 @@ namespace RALNEREL.NMP.UI.Forms
 			// case, all three milking-cow figures stay at zero.
 			switch (dairyInfo.GroupingDuringFeeding) 
 			{
-			case GroupingEnum.GroupingNotPracticed:
+			case GroupingEnum.OneOrTwoGroups:
 				// Only the phosphate formula depends on the phosphorus-in-feed choice; nitrogen
 				// and potash are identical in all three branches. An unmatched phosphorus value
 				// leaves all three milking-cow figures at zero.
 				switch (dairyInfo.PhosphorusInFeed)
 				{
-				case PhosphorusInFeedEnum.AdditionalPhosphorusIncluded:
+				case PhosphorusInFeedEnum.DietPNearNRC:
 					// Worked example with 30 of milk: 30 * 0.0058918 - 900 * 0.000024 = 0.155154.
 					// For 100 cows of weight 14 this gives 0.155154 * 1400 = 217.2. The (1 * 1)
 					// factor has no effect on the result.
@@ -465,14 +465,14 @@ namespace RALNEREL.NMP.UI.Forms
 
 					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
 					break;
-				case PhosphorusInFeedEnum.AdditionalPhosphorusNotIncluded:
+				case PhosphorusInFeedEnum.DietPSafetyMargin:
 					nitrogenMilkingCows = ((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * (dairyInfo.WeightCowsInMilk * (1 * 1)));
 
 					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * (((0.0473906 + (0.0013912 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000007)) * (1));
 
 					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
 					break;
-				case PhosphorusInFeedEnum.PhosphorusContentOfDietNotControlled:
+				case PhosphorusInFeedEnum.DietPAboveRequirements:
 					nitrogenMilkingCows = ((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * (dairyInfo.WeightCowsInMilk * (1 * 1)));
 
 					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * ((0.0566823 + (0.0018051 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000008));
@@ -481,10 +481,10 @@ namespace RALNEREL.NMP.UI.Forms
 					break;
 				}
 				break;
-			case GroupingEnum.GroupingPracticed:
+			case GroupingEnum.ThreeOrMoreGroups:
 				switch (dairyInfo.PhosphorusInFeed)
 				{
-				case PhosphorusInFeedEnum.AdditionalPhosphorusIncluded:
+				case PhosphorusInFeedEnum.DietPNearNRC:
 					// When grouping is practiced, nitrogen is the ungrouped value times 0.975, a
 					// 2.5% reduction; phosphate and potash match the ungrouped branch.
 					nitrogenMilkingCows = (((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk)) * 0.975;
@@ -493,14 +493,14 @@ namespace RALNEREL.NMP.UI.Forms
 
 					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
 					break;
-				case PhosphorusInFeedEnum.AdditionalPhosphorusNotIncluded:
+				case PhosphorusInFeedEnum.DietPSafetyMargin:
 					nitrogenMilkingCows = (((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk)) * 0.975;
 
 					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * ((0.0473906 + (0.0013912 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000007)) * 1;
 
 					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
 					break;
-				case PhosphorusInFeedEnum.PhosphorusContentOfDietNotControlled:
+				case PhosphorusInFeedEnum.DietPAboveRequirements:
 					nitrogenMilkingCows = (((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk)) * 0.975;
 
 					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * ((0.0566823 + (0.0018051 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000008));
@@ -554,18 +554,18 @@ namespace RALNEREL.NMP.UI.Forms
 			// pasture.
 			switch (dairyInfo.ManureCollectionDryCows)
 			{
-			case (ManureCollectionEnum.ManureDepositedOnPasture):
+			case (ManureCollectionEnum.NoManureCollected):
 				collectedDryCowsNitrogen = 0;
 				collectedDryCowsPhosphate = 0;
 				collectedDryCowsPotash = 0;
 				break;
-			case (ManureCollectionEnum.ManureCanBeCollectedFromCowsAtAnyTime):
+			case (ManureCollectionEnum.AllManureCollected):
 				collectedDryCowsNitrogen = nitrogenDryCows;
 				collectedDryCowsPhosphate = phosphateDryCows;
 				collectedDryCowsPotash = potashDryCows;
 				break;
 
-			case (ManureCollectionEnum.ManureCanBeCollectedFromCowsAtLimitedHours):
+			case (ManureCollectionEnum.SomeManureCollected):
 				// Limited hours collects a share of a 24-hour day. Example: 8 hours of 90 gives 90
 				// * 8 / 24 = 30. Hours above 24 are not clamped.
 				collectedDryCowsNitrogen = (nitrogenDryCows * dairyInfo.NumberHoursManureCanBeCollectedDryCows) / 24;
@@ -580,17 +580,17 @@ namespace RALNEREL.NMP.UI.Forms
 
 			switch (dairyInfo.ManureCollectionHeifers)
 			{
-			case ManureCollectionEnum.ManureDepositedOnPasture:
+			case ManureCollectionEnum.NoManureCollected:
 				collectedHeifersNitrogen = 0;
 				collectedHeifersPhosphate = 0;
 				collectedHeifersPotash = 0;
 				break;
-			case ManureCollectionEnum.ManureCanBeCollectedFromCowsAtAnyTime:
+			case ManureCollectionEnum.AllManureCollected:
 				collectedHeifersNitrogen = nitrogenHeifers;
 				collectedHeifersPhosphate = phosphateHeifers;
 				collectedHeifersPotash = potashHeifers;
 				break;
-			case ManureCollectionEnum.ManureCanBeCollectedFromCowsAtLimitedHours:
+			case ManureCollectionEnum.SomeManureCollected:
 				collectedHeifersNitrogen = (nitrogenHeifers * dairyInfo.NumberHoursManureCanBeCollectedHeifers) / 24;
 				collectedHeifersPhosphate = (phosphateHeifers * dairyInfo.NumberHoursManureCanBeCollectedHeifers) / 24;
 				collectedHeifersPotash = (potashHeifers * dairyInfo.NumberHoursManureCanBeCollectedHeifers) / 24;
@@ -604,17 +604,17 @@ namespace RALNEREL.NMP.UI.Forms
 
 			switch (dairyInfo.ManureCollectionCalves)
 			{
-			case ManureCollectionEnum.ManureDepositedOnPasture:
+			case ManureCollectionEnum.NoManureCollected:
 				collectedCalvesNitrogen = 0;
 				collectedCalvesPhosphate = 0;
 				collectedCalvesPotash = 0;
 				break;
-			case ManureCollectionEnum.ManureCanBeCollectedFromCowsAtAnyTime:
+			case ManureCollectionEnum.AllManureCollected:
 				collectedCalvesNitrogen = nitrogenCalves;
 				collectedCalvesPhosphate = phosphateCalves;
 				collectedCalvesPotash = potashCalves;
 				break;
-			case ManureCollectionEnum.ManureCanBeCollectedFromCowsAtLimitedHours:
+			case ManureCollectionEnum.SomeManureCollected:
 				// For calves the limited case scales by AgeWhenMovedCalves over 12 rather than
 				// hours over 24. Example: 6 with 50 excreted gives 25.
 				collectedCalvesNitrogen = nitrogenCalves * dairyInfo.AgeWhenMovedCalves / 12;

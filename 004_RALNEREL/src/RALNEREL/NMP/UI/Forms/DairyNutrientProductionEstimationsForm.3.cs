@@ -61,25 +61,25 @@ namespace RALNEREL.NMP.UI.Forms
       // gives it.
       if (rbDietPNearNRC.Checked == true)
       {
-        dairyInfo.PhosphorusInFeed = PhosphorusInFeedEnum.Near_NRC_Levels;
+        dairyInfo.PhosphorusInFeed = PhosphorusInFeedEnum.DietPNearNRC;
       }
       else if (rbDietPSafetyMargin.Checked == true)
       {
-        dairyInfo.PhosphorusInFeed = PhosphorusInFeedEnum.Safety_Margin_Above_NRC_Levels;
+        dairyInfo.PhosphorusInFeed = PhosphorusInFeedEnum.DietPSafetyMargin;
       }
       else if (rbDietPAboveRequirements.Checked == true)
       {
-        dairyInfo.PhosphorusInFeed = PhosphorusInFeedEnum.Well_Above_NRC_Levels;
+        dairyInfo.PhosphorusInFeed = PhosphorusInFeedEnum.DietPAboveRequirements;
       }
 
       // If neither grouping option is checked, GroupingDuringFeeding keeps its DairyInfo default.
       if (rbLactatingCowsFedOneOrTwoGroups.Checked == true)
       {
-        dairyInfo.GroupingDuringFeeding = GroupingEnum.Fed_One_Or_Two_Groups;
+        dairyInfo.GroupingDuringFeeding = GroupingEnum.OneOrTwoGroups;
       }
       else if (rbLactatingCowsFedThreeOrMoreGroups.Checked == true)
       {
-        dairyInfo.GroupingDuringFeeding = GroupingEnum.Fed_Three_Or_More_Groups;
+        dairyInfo.GroupingDuringFeeding = GroupingEnum.ThreeOrMoreGroups;
       }
 
       return dairyInfo;
@@ -214,7 +214,7 @@ namespace RALNEREL.NMP.UI.Forms
         _MenuForm._FarmPlan.NutrientAfterStorageLossesBase =
           BusinessServices.GetNutrientAfterStorageEstimatedLosses(_MenuForm._FarmPlan.AnimalTypeInfos,
                                                                   _MenuForm._FarmPlan.LitterApplicationPracticePercentages,
-                                                                  _MenuForm._FarmPlan.ManureWasteHandlingSystemPercentages, out operationStatus,
+                                                                  _MenuForm._FarmPlan.ManureWasteHandlingSystemPercentages, ref operationStatus,
                                                                   _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems);
         // Only the first message is shown. The file is still saved and the method still returns
         // true when the estimate reports errors.

@@ -1,6 +1,5 @@
 using RALNEREL.NMP.Model;
 using RALNEREL.NMP.Services;
-using RALNEREL.NMP.Services.Helpers;
 using System;
 using System.ComponentModel;
 using System.Linq;
@@ -88,7 +87,7 @@ namespace RALNEREL.NMP.UI.Forms
             {
                 // The collectable choice is only required when there are dry cows. The placeholder
                 // option counts as no answer.
-                if ((txtNumberDryCows.ConvertToInt() > 0) && (cboDryCowsManureCollectable.ConvertToEnum<ManureCollectionEnum>() == ManureCollectionEnum.Select_Manure_Collectable))
+                if ((txtNumberDryCows.ConvertToInt() > 0) && (cboDryCowsManureCollectable.ConvertToEnum<ManureCollectionEnum>() == ManureCollectionEnum.Undefined))
                 {
                     this.DairyNutrientProductionEstimationsErrorProvider.SetError(cboDryCowsManureCollectable, "The number of dry cows is > 0. Is the manure collectable for dry cows?");
                     e.Cancel = true;
@@ -106,7 +105,7 @@ namespace RALNEREL.NMP.UI.Forms
             {
                 // The placeholder is found by its display text, so these checks break if the
                 // combo's placeholder wording changes.
-                if (cboDryCowsManureCollectable.ConvertToEnum<ManureCollectionEnum>() != ManureCollectionEnum.Select_Manure_Collectable && cboWasteHandlingSystemDryCows.Text == "Select a waste handling system")
+                if (cboDryCowsManureCollectable.ConvertToEnum<ManureCollectionEnum>() != ManureCollectionEnum.Undefined && cboWasteHandlingSystemDryCows.Text == "Select a waste handling system")
                 {
                     this.DairyNutrientProductionEstimationsErrorProvider.SetError(cboWasteHandlingSystemDryCows, "Dry cow manure is collectable. Please select a waste handling system");
                     e.Cancel = true;
@@ -134,7 +133,7 @@ namespace RALNEREL.NMP.UI.Forms
 
                 // Blank text is rejected for any answered collectable option, not only
                 // Manure_collectable.
-                if (cboDryCowsManureCollectable.ConvertToEnum<ManureCollectionEnum>() != ManureCollectionEnum.Select_Manure_Collectable && txtNumberHoursManureCanBeCollectedDryCows.Text == "")
+                if (cboDryCowsManureCollectable.ConvertToEnum<ManureCollectionEnum>() != ManureCollectionEnum.Undefined && txtNumberHoursManureCanBeCollectedDryCows.Text == "")
                 {
                     this.DairyNutrientProductionEstimationsErrorProvider.SetError(txtNumberHoursManureCanBeCollectedDryCows, "Dry cow manure is collectable. Please enter the number of hours manure can be collected.");
                     e.Cancel = true;
@@ -145,7 +144,7 @@ namespace RALNEREL.NMP.UI.Forms
                 // A value of 0 is rejected only for Manure_collectable. Other non-placeholder
                 // options accept 0 hours, for example a choice meaning the manure is not
                 // collected.
-                if (cboDryCowsManureCollectable.ConvertToEnum<ManureCollectionEnum>() == ManureCollectionEnum.Manure_collectable && txtNumberHoursManureCanBeCollectedDryCows.ConvertToInt() == 0)
+                if (cboDryCowsManureCollectable.ConvertToEnum<ManureCollectionEnum>() == ManureCollectionEnum.SomeManureCollected && txtNumberHoursManureCanBeCollectedDryCows.ConvertToInt() == 0)
                 {
                     this.DairyNutrientProductionEstimationsErrorProvider.SetError(txtNumberHoursManureCanBeCollectedDryCows, "Dry cow manure is collectable. Please enter the number of hours manure can be collected.");
                     e.Cancel = true;
@@ -187,7 +186,7 @@ namespace RALNEREL.NMP.UI.Forms
             if (_ErrorProviderType == ErrorProviderTypeEnum.DairyNutrientProductionEstimationsErrorProvider)
             {
                 // The collectable choice is required only when there are heifers.
-                if ((txtNumberHeifers.ConvertToInt() > 0) && (cboHeifersManureCollectable.ConvertToEnum<ManureCollectionEnum>() == ManureCollectionEnum.Select_Manure_Collectable))
+                if ((txtNumberHeifers.ConvertToInt() > 0) && (cboHeifersManureCollectable.ConvertToEnum<ManureCollectionEnum>() == ManureCollectionEnum.Undefined))
                 {
                     this.DairyNutrientProductionEstimationsErrorProvider.SetError(cboHeifersManureCollectable, "The number of heifers is > 0. Is the manure collectable for heifers?");
                     e.Cancel = true;
@@ -204,7 +203,7 @@ namespace RALNEREL.NMP.UI.Forms
             if (_ErrorProviderType == ErrorProviderTypeEnum.DairyNutrientProductionEstimationsErrorProvider)
             {
                 // This matches on the placeholder text, as with the dry cow waste handling combo.
-                if (cboHeifersManureCollectable.ConvertToEnum<ManureCollectionEnum>() != ManureCollectionEnum.Select_Manure_Collectable && cboWasteHandlingSystemHeifers.Text == "Select a waste handling system")
+                if (cboHeifersManureCollectable.ConvertToEnum<ManureCollectionEnum>() != ManureCollectionEnum.Undefined && cboWasteHandlingSystemHeifers.Text == "Select a waste handling system")
                 {
                     this.DairyNutrientProductionEstimationsErrorProvider.SetError(cboWasteHandlingSystemHeifers, "Heifer manure is collectable. Please select a waste handling system");
                     e.Cancel = true;
@@ -231,7 +230,7 @@ namespace RALNEREL.NMP.UI.Forms
 
                 // Blank hours fail for any answered option, and the zero check below applies only
                 // to Manure_collectable.
-                if (cboHeifersManureCollectable.ConvertToEnum<ManureCollectionEnum>() != ManureCollectionEnum.Select_Manure_Collectable && txtNumberHoursManureCanBeCollectedHeifers.Text == "")
+                if (cboHeifersManureCollectable.ConvertToEnum<ManureCollectionEnum>() != ManureCollectionEnum.Undefined && txtNumberHoursManureCanBeCollectedHeifers.Text == "")
                 {
                     this.DairyNutrientProductionEstimationsErrorProvider.SetError(txtNumberHoursManureCanBeCollectedHeifers, "Heifer manure is collectable. Please enter the number of hours manure can be collected.");
                     e.Cancel = true;
@@ -239,7 +238,7 @@ namespace RALNEREL.NMP.UI.Forms
                     return;
                 }
 
-                if (cboHeifersManureCollectable.ConvertToEnum<ManureCollectionEnum>() == ManureCollectionEnum.Manure_collectable && txtNumberHoursManureCanBeCollectedHeifers.ConvertToInt() == 0)
+                if (cboHeifersManureCollectable.ConvertToEnum<ManureCollectionEnum>() == ManureCollectionEnum.SomeManureCollected && txtNumberHoursManureCanBeCollectedHeifers.ConvertToInt() == 0)
                 {
                     this.DairyNutrientProductionEstimationsErrorProvider.SetError(txtNumberHoursManureCanBeCollectedHeifers, "Heifer manure is collectable. Please enter the number of hours manure can be collected.");
                     e.Cancel = true;
@@ -278,7 +277,7 @@ namespace RALNEREL.NMP.UI.Forms
             if (_ErrorProviderType == ErrorProviderTypeEnum.DairyNutrientProductionEstimationsErrorProvider)
             {
                 // The collectable choice is required only when the calf count is above zero.
-                if ((txtNumberCalves.ConvertToInt() > 0) && (cboCalvesManureCollectable.ConvertToEnum<ManureCollectionEnum>() == ManureCollectionEnum.Select_Manure_Collectable))
+                if ((txtNumberCalves.ConvertToInt() > 0) && (cboCalvesManureCollectable.ConvertToEnum<ManureCollectionEnum>() == ManureCollectionEnum.Undefined))
                 {
                     this.DairyNutrientProductionEstimationsErrorProvider.SetError(cboCalvesManureCollectable, "The number of calves is > 0. Is the manure collectable for calves?");
                     e.Cancel = true;
@@ -295,7 +294,7 @@ namespace RALNEREL.NMP.UI.Forms
             if (_ErrorProviderType == ErrorProviderTypeEnum.DairyNutrientProductionEstimationsErrorProvider)
             {
                 // This matches on the placeholder text, as with the other waste handling combos.
-                if (cboCalvesManureCollectable.ConvertToEnum<ManureCollectionEnum>() != ManureCollectionEnum.Select_Manure_Collectable && cboWasteHandlingSystemCalves.Text == "Select a waste handling system")
+                if (cboCalvesManureCollectable.ConvertToEnum<ManureCollectionEnum>() != ManureCollectionEnum.Undefined && cboWasteHandlingSystemCalves.Text == "Select a waste handling system")
                 {
                     this.DairyNutrientProductionEstimationsErrorProvider.SetError(cboWasteHandlingSystemCalves, "Calf manure is collectable. Please select a waste handling system");
                     e.Cancel = true;
@@ -322,7 +321,7 @@ namespace RALNEREL.NMP.UI.Forms
                 }
                 // Age 0 is rejected only when calf manure is Manure_collectable. Other options
                 // accept a blank or zero age.
-                if (cboCalvesManureCollectable.ConvertToEnum<ManureCollectionEnum>() == ManureCollectionEnum.Manure_collectable && txtAgeWhenMoved.ConvertToInt() == 0)
+                if (cboCalvesManureCollectable.ConvertToEnum<ManureCollectionEnum>() == ManureCollectionEnum.SomeManureCollected && txtAgeWhenMoved.ConvertToInt() == 0)
                 {
                     this.DairyNutrientProductionEstimationsErrorProvider.SetError(txtAgeWhenMoved, "Calf manure is collectable. Please enter the age calves are moved.");
                     e.Cancel = true;

@@ -20,177 +20,6 @@ namespace RALNEREL.NMP.UI.Forms
         #region Controls
 
         private IContainer components;
-        private Label lblDairyNutrientProduction;
-        private Label lblAnimalNumbersAndWasteSources;
-        private GroupBox gpbMilkingHerd;
-        private Label label12;
-        private Label lblHeifers;
-        private Label lblWasteHandlingSystemCowsInMilk;
-        private Label lblWeightCowsInMilk;
-        private Label label6;
-        private Label lblNumberCowsInMilk;
-        private Label lblCowsInMilk;
-        private GroupBox gpbOtherWasteSources;
-        private Label lblOtherDryWaste;
-        private Label label16;
-        private Label lblWasteHandlingSystemDryCows;
-        private Label lblCompostedMortality;
-        private Label lblCalves;
-        private Label lblDryCows;
-        private GroupBox gpbManureAnalysis;
-        private Label lbllagoonSolids;
-        private Label lblSlurry;
-        private Label lblSeparatedSolids;
-        private Label lblManureSolids;
-        private Label lblCompostdMortality;
-        private Label lblLagoonLiquid;
-        private Label lblN;
-        private Label lblP2O5;
-        private Label lblK2O;
-        private GroupBox gpbNutrientsAfterStorageLosses;
-        private Label labelSlurry;
-        private Label labelSeparatedSolids;
-        private Label labelManureSolids;
-        private Label labelCompostedMortality;
-        private Label labelLagoonLiquid;
-        private Label labelN;
-        private Label labelP2O5;
-        private Label labelK2O;
-        private Label lblType;
-        private Button btnBack;
-        private Button btnContinue;
-        private Button btnNotes;
-        private GroupBox grpbxApplicationMethod;
-        private RadioButton rbIsAllManureAppliedOffFarm;
-        private RadioButton rbIsSomeManureAppliedOnFarm;
-        private NumericTextBox txtAvgDailyMilkProduction;
-        private NumericTextBox txtWeightCowsInMilk;
-        private NumericTextBox txtNumberOfCowsInMilk;
-        private Label lblSubTotal;
-        private Label labelLagoonSolids;
-        private Label lblTotal;
-        private DecimalTextBox txtCompostedMortalityP2O5;
-        private DecimalTextBox txtManureSolidsP2O5;
-        private DecimalTextBox txtSeparatedSolidsP2O5;
-        private DecimalTextBox txtSlurryP2O5;
-        private DecimalTextBox txtLagoonSolidsP2O5;
-        private DecimalTextBox txtLagoonLiquidP2O5;
-        private DecimalTextBox txtCompostedMortalityNitrogen;
-        private DecimalTextBox txtManureSolidsNitrogen;
-        private DecimalTextBox txtSeparatedSolidsNitrogen;
-        private DecimalTextBox txtSlurryNitrogen;
-        private DecimalTextBox txtLagoonSolidsNitrogen;
-        private DecimalTextBox txtLagoonLiquidNitrogen;
-        private DecimalTextBox txtCompostedMortalityK2O;
-        private DecimalTextBox txtManureSolidsK2O;
-        private DecimalTextBox txtSeparatedSolidsK2O;
-        private DecimalTextBox txtSlurryK2O;
-        private DecimalTextBox txtLagoonSolidsK2O;
-        private DecimalTextBox txtLagoonLiquidK2O;
-        private ErrorProvider DairyNutrientProductionEstimationsErrorProvider;
-        private DecimalTextBox lbltxtLagoonLiquidK2O;
-        private DecimalTextBox lbltxtLagoonLiquidP2O5;
-        private DecimalTextBox lbltxtLagoonLiquidNitrogenHigh;
-        private DecimalTextBox lbltxtSlurryK2O;
-        private DecimalTextBox lbltxtSlurryP2O5;
-        private DecimalTextBox lbltxtSlurryNitrogenHigh;
-        private DecimalTextBox lbltxtSeparatedSolidsK2O;
-        private DecimalTextBox lbltxtSeparatedSolidsP2O5;
-        private DecimalTextBox lbltxtSeparatedSolidsNitrogenHigh;
-        private DecimalTextBox lbltxtSubTotalK2O;
-        private DecimalTextBox lbltxtSubTotalP2O5;
-        private DecimalTextBox lbltxtSubTotalNitrogenHigh;
-        private DecimalTextBox lbltxtLagoonSolidsK2O;
-        private DecimalTextBox lbltxtLagoonSolidsP2O5;
-        private DecimalTextBox lbltxtLagoonSolidsNitrogenHigh;
-        private DecimalTextBox lbltxtCompostedMortalityK2O;
-        private DecimalTextBox lbltxtCompostedMortalityP2O5;
-        private DecimalTextBox lbltxtCompostedMortalityNitrogenHigh;
-        private DecimalTextBox lbltxtManureSolidsK2O;
-        private DecimalTextBox lbltxtManureSolidsP2O5;
-        private DecimalTextBox lbltxtManureSolidsNitrogenHigh;
-        private DecimalTextBox lbltxtTotalK2O;
-        private DecimalTextBox lbltxtTotalP2O5;
-        private DecimalTextBox lbltxtTotalNitrogenHigh;
-        private ErrorProvider NutrientAfterStorageLossesErrorProvider;
-        private NumericTextBox txtWeightCalves;
-        private NumericTextBox txtNumberCalves;
-        private Label label14;
-        private Label lblWeightCalves;
-        private Label lblNumberCalves;
-        private NumericTextBox txtWeightHeifers;
-        private NumericTextBox txtNumberHeifers;
-        private Label label9;
-        private Label lblWeightHeifers;
-        private Label lblNumberHeifers;
-        private NumericTextBox txtWeightDryCows;
-        private NumericTextBox txtNumberDryCows;
-        private Label label4;
-        private Label lblWeightDryCows;
-        private Label lblNumberDryCows;
-        private GroupBox gpbGrouping;
-        private GroupBox gpbPhosphorusInFeed;
-        private Label label26;
-        private ComboBox cboWasteHandlingSystemCowsInMilk3;
-        private ComboBox cboWasteHandlingSystemCowsInMilk2;
-        private ComboBox cboWasteHandlingSystemCowsInMilk1;
-        private Label lblWasteHandlingSystemHeifers;
-        private RadioButton rbDietPAboveRequirements;
-        private RadioButton rbDietPSafetyMargin;
-        private RadioButton rbDietPNearNRC;
-        private RadioButton rbLactatingCowsFedThreeOrMoreGroups;
-        private RadioButton rbLactatingCowsFedOneOrTwoGroups;
-        private Label label27;
-        private ComboBox cboWasteHandlingSystemHeifers;
-        private ComboBox cboHeifersManureCollectable;
-        private ComboBox cboWasteHandlingSystemDryCows;
-        private ComboBox cboDryCowsManureCollectable;
-        private NumericTextBox txtPercentManure3;
-        private NumericTextBox txtPercentManure2;
-        private NumericTextBox txtPercentManure1;
-        private NumericTextBox txtNumberHoursManureCanBeCollectedDryCows;
-        private Label lblHoursManureCanBeCollectedDryCows;
-        private NumericTextBox txtAgeWhenMoved;
-        private Label lblAgeWhenMoved;
-        private ComboBox cboWasteHandlingSystemCalves;
-        private Label lblWasteHandlingSystemCalves;
-        private ComboBox cboCalvesManureCollectable;
-        private NumericTextBox txtNumberHoursManureCanBeCollectedHeifers;
-        private Label lblHoursManureCanBeCollectedHeifers;
-        private DecimalTextBox lbltxtOtherDryWasteK2O;
-        private DecimalTextBox lbltxtOtherDryWasteP2O5;
-        private DecimalTextBox lbltxtOtherDryWasteNitrogenHigh;
-        private Label labelOtherDryWaste;
-        private DecimalTextBox txtOtherDryWasteK2O;
-        private DecimalTextBox txtOtherDryWasteP2O5;
-        private DecimalTextBox txtOtherDryWasteNitrogen;
-        private Label lblOthrDryWaste;
-        private DecimalTextBox lbltxtOtherDryWasteNitrogenLow;
-        private DecimalTextBox lbltxtLagoonSolidsNitrogenLow;
-        private DecimalTextBox lbltxtCompostedMortalityNitrogenLow;
-        private DecimalTextBox lbltxtManureSolidsNitrogenLow;
-        private DecimalTextBox lbltxtTotalNitrogenLow;
-        private DecimalTextBox lbltxtSubTotalNitrogenLow;
-        private DecimalTextBox lbltxtSeparatedSolidsNitrogenLow;
-        private DecimalTextBox lbltxtSlurryNitrogenLow;
-        private DecimalTextBox lbltxtLagoonLiquidNitrogenLow;
-        private Label lblHigh;
-        private Label lblLow;
-        private Label lblDairyNutrientProductionSummary;
-        private GroupBox gpbNutritionExcretion;
-        private Label lblPotash;
-        private Label lblPhosphate;
-        private Label lblNitrogen;
-        private Label lblCollectedExcretion;
-        private Label lblTotalExcretion;
-        private DecimalTextBox txtCollectedPotash;
-        private DecimalTextBox txtCollectedPhosphate;
-        private DecimalTextBox txtCollectedNitrogen;
-        private DecimalTextBox txtTotalPotash;
-        private DecimalTextBox txtTotalPhosphate;
-        private DecimalTextBox txtTotalNitrogen;
-        private NumericTextBox txtOtherDryWaste;
-        private NumericTextBox txtCompostedMortality;
 
         #endregion Controls
 
@@ -242,7 +71,7 @@ namespace RALNEREL.NMP.UI.Forms
             // Only an Estimated storage-loss record fills the after-storage labels; for any other
             // type those labels keep whatever text they already had before
             // CalculateAndDisplayNutrientAfterStorageLosses runs.
-            if (_MenuForm._FarmPlan.NutrientAfterStorageLossesBase.NutrientAfterStorageLossesType == NutrientAfterStorageLossesTypeEnum.Estimated)
+            if (_MenuForm._FarmPlan.NutrientAfterStorageLossesBase.NutrientAfterStorageLossesType == NutrientAfterStorageLossesTypeEnum.Estimations)
             {
                 var nutrientAfterStorageEstimations =
                     _MenuForm._FarmPlan.NutrientAfterStorageLossesBase as NutrientAfterStorageEstimatedLosses;
@@ -328,7 +157,7 @@ namespace RALNEREL.NMP.UI.Forms
             // Estimated the boxes receive that object's default values instead of reading the
             // other analysis type.
             ManureAnalysisNitrogenPhosphatePotassiumRatiosEstimations manureAnalysisEstimations = new ManureAnalysisNitrogenPhosphatePotassiumRatiosEstimations();
-            if (manureAnalysisNitrogenPhosphatePotassiumRatiosBase.ManureAnalysisType == ManureAnalysisTypeEnum.Estimated)
+            if (manureAnalysisNitrogenPhosphatePotassiumRatiosBase.ManureAnalysisType == ManureAnalysisTypeEnum.Estimations)
             {
                 // The "as" cast returns null if an Estimated-typed record is not this class, which
                 // would fail at the first LagoonLiquid read below.
@@ -356,19 +185,19 @@ namespace RALNEREL.NMP.UI.Forms
 
             // Every branch sets all three buttons explicitly. A PhosphorusInFeed value matching
             // none of them leaves the radio buttons as they were from an earlier activation.
-            if (dairyInfo.PhosphorusInFeed == PhosphorusInFeedEnum.NearNRC)
+            if (dairyInfo.PhosphorusInFeed == PhosphorusInFeedEnum.DietPNearNRC)
             {
                 rbDietPNearNRC.Checked = true;
                 rbDietPSafetyMargin.Checked = false;
                 rbDietPAboveRequirements.Checked = false;
             }
-            else if (dairyInfo.PhosphorusInFeed == PhosphorusInFeedEnum.SafetyMargin)
+            else if (dairyInfo.PhosphorusInFeed == PhosphorusInFeedEnum.DietPSafetyMargin)
             {
                 rbDietPNearNRC.Checked = false;
                 rbDietPSafetyMargin.Checked = true;
                 rbDietPAboveRequirements.Checked = false;
             }
-            else if (dairyInfo.PhosphorusInFeed == PhosphorusInFeedEnum.AboveRequirements)
+            else if (dairyInfo.PhosphorusInFeed == PhosphorusInFeedEnum.DietPAboveRequirements)
             {
                 rbDietPNearNRC.Checked = false;
                 rbDietPSafetyMargin.Checked = false;

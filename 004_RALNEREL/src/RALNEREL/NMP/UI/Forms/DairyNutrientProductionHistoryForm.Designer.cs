@@ -1318,7 +1318,7 @@ namespace RALNEREL.NMP.UI.Forms
 
         #endregion
 
-        private System.Windows.Forms.Label label1;
+        protected System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.Label label23;
         private System.Windows.Forms.Label label61;

@@ -105,7 +105,7 @@ namespace RALNEREL.NMP.UI.Forms
 
             // Only a Historical analysis is read from the plan. For any other type the boxes get
             // the values of a new empty historical analysis.
-            if (manureAnalysisNitrogenPhosphatePotassiumRatiosBase.ManureAnalysisType == ManureAnalysisTypeEnum.Historical)
+            if (manureAnalysisNitrogenPhosphatePotassiumRatiosBase.ManureAnalysisType == ManureAnalysisTypeEnum.HistoricalRecords)
             {
                 manureAnalysisNitrogenPhosphatePotassiumRatiosHistorical = manureAnalysisNitrogenPhosphatePotassiumRatiosBase as ManureAnalysisNitrogenPhosphatePotassiumRatiosHistorical;
             }
@@ -228,7 +228,7 @@ namespace RALNEREL.NMP.UI.Forms
                                                                         as ManureAnalysisNitrogenPhosphatePotassiumRatiosHistorical, ref operationStatus);
                 // The type tag is what Activated checks before reading these results back. Without
                 // it, the saved losses would not be redisplayed when the screen is shown again.
-                _MenuForm._FarmPlan.NutrientAfterStorageLossesBase.NutrientAfterStorageLossesType = NutrientAfterStorageLossesTypeEnum.Historical;
+                _MenuForm._FarmPlan.NutrientAfterStorageLossesBase.NutrientAfterStorageLossesType = NutrientAfterStorageLossesTypeEnum.HistoricalRecords;
 
                 if (operationStatus.HasErrors)
                 {
@@ -309,7 +309,7 @@ namespace RALNEREL.NMP.UI.Forms
             PopulateFieldsFromFarmPlan(_MenuForm._FarmPlan.IsAllManureAppliedOffFarm, _MenuForm._FarmPlan.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase, _MenuForm._FarmPlan.HistoricalManureTypeAmounts);
             // Stored results are shown, and analysis boxes shown or hidden, only when the saved
             // losses are the Historical kind. Otherwise the labels keep their previous text.
-            if (_MenuForm._FarmPlan.NutrientAfterStorageLossesBase.NutrientAfterStorageLossesType == NutrientAfterStorageLossesTypeEnum.Historical)
+            if (_MenuForm._FarmPlan.NutrientAfterStorageLossesBase.NutrientAfterStorageLossesType == NutrientAfterStorageLossesTypeEnum.HistoricalRecords)
             {
                 NutrientAfterStorageHistoricalLosses nutrientAfterStorageHistoricalLosses =
                     _MenuForm._FarmPlan.NutrientAfterStorageLossesBase as NutrientAfterStorageHistoricalLosses;

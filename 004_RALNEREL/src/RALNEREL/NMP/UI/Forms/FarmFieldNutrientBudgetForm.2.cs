@@ -38,15 +38,15 @@ namespace RALNEREL.NMP.UI.Forms
             txtFarmFieldSize.Text = farmFieldNutrientBudgetItem.FarmFieldSize.ConvertToStringRemoveZeros();
             lbltxtPIndexFertilizerPhosphate.Text = farmFieldNutrientBudgetItem.FertilizerP.ConvertToStringRemoveZeros();
 
-            if (farmFieldNutrientBudgetItem.FertilizerPMethodType == FertilizerPMethodTypeEnum.NA)
+            if (farmFieldNutrientBudgetItem.FertilizerPMethodType == FertilizerPMethodTypeEnum.Undefined)
             {
                 // -1 means blank which is the "Select one..." line
                 cboPIndexFertilizerPMethod.SelectedIndex = -1;
             }
             else
             {
-                // NA has no list entry, so it is handled above by clearing the selection; every
-                // other value is matched through its string form.
+                // Undefined has no list entry, so it is handled above by clearing the selection;
+                // every other value is matched through its string form.
                 cboPIndexFertilizerPMethod.SelectedValue = farmFieldNutrientBudgetItem.FertilizerPMethodType.ConvertToString();
             }
 
@@ -72,22 +72,22 @@ namespace RALNEREL.NMP.UI.Forms
             //
             // Dropdown fields
             //
-            if (farmFieldNutrientBudgetItem.ManureTypeUsedType == ManureTypeUsedTypeEnum.NA)
+            if (farmFieldNutrientBudgetItem.ManureTypeUsedType == ManureTypeUsedTypeEnum.Undefined)
             {
-                // NA maps to the empty value, so the blank entry is selected rather than a real
-                // manure type.
+                // Undefined maps to the empty value, so the blank entry is selected rather than a
+                // real manure type.
                 cboManureTypeUsed.SelectedValue = "";
             }
             else
             {
                 cboManureTypeUsed.SelectedValue = farmFieldNutrientBudgetItem.ManureTypeUsedType.ConvertToString();
                 // Runs only after SelectedValue is set, so the dependent fields follow the chosen
-                // manure type. It is skipped for NA.
+                // manure type. It is skipped for Undefined.
                 PopulateFieldsFromManureTypeUsedDropdownSelection();
             }
-            if (farmFieldNutrientBudgetItem.ApplicationMethodType == ApplicationMethodTypeEnum.NA)
+            if (farmFieldNutrientBudgetItem.ApplicationMethodType == ApplicationMethodTypeEnum.Undefined)
             {
-                // As with manure type, NA selects the entry whose value is empty.
+                // As with manure type, Undefined selects the entry whose value is empty.
                 cboApplicationMethod.SelectedValue = "";
             }
             else
@@ -136,7 +136,8 @@ namespace RALNEREL.NMP.UI.Forms
 
             txtPlannedCrop.Text = farmFieldNutrientBudgetItem.PlannedCrop;
             txtRealisticYieldExpectations.Text = farmFieldNutrientBudgetItem.RealisticYieldExpectation;
-            // Set even when the value is NA. NA is what gets saved when no legume credit applies.
+            // Set even when the value is NoLegumes. NoLegumes is what gets saved when no legume
+            // credit applies.
             cboResidualNFromLegumes.SelectedValue = farmFieldNutrientBudgetItem.ResidualNFromLegumesType.ConvertToString();
             cboSoilSeries.SelectedValue = farmFieldNutrientBudgetItem.SoilSeriesName;
             txtSoilTestPhosphate.Text = farmFieldNutrientBudgetItem.SoilTestPhosphate.ConvertToStringRemoveZeros();
@@ -175,9 +176,9 @@ namespace RALNEREL.NMP.UI.Forms
                 cropNutrientNeeds.K2O = txtCropNutrientNeedsK2O.ConvertToDouble();
                 cropNutrientNeeds.Nitrogen = txtCropNutrientNeedsNitrogen.ConvertToDouble();
                 cropNutrientNeeds.P2O5 = txtCropNutrientNeedsP2O5.ConvertToDouble();
-                // NA is passed when no nitrogen fertilizer is entered. A legume selection left in
-                // the box is then ignored.
-                ResidualNFromLegumesTypeEnum residualNFromLegumesType = ResidualNFromLegumesTypeEnum.NA;
+                // NoLegumes is passed when no nitrogen fertilizer is entered. A legume selection
+                // left in the box is then ignored.
+                ResidualNFromLegumesTypeEnum residualNFromLegumesType = ResidualNFromLegumesTypeEnum.NoLegumes;
                 // Only applies if there is Nitrogen based fertilizer applied
                 if (txtCommercialFertilizerUsedNitrogen.ConvertToDouble() > 0)
                 {
@@ -197,7 +198,7 @@ namespace RALNEREL.NMP.UI.Forms
                 // Status is filled by the call, but it is not checked before the results are
                 // shown.
                 OperationStatus status = new OperationStatus();
-                // All ref arguments after status are outputs. _NutrientNeedsForCrop is a form
+                // All out arguments after status are outputs. _NutrientNeedsForCrop is a form
                 // field, so the result outlives this call and is used by
                 // CalculateActualApplicationRateNPK.
                 BusinessServices.GetNutrientAppliedBalanceAndRate(applicationMethodType,
@@ -207,13 +208,13 @@ namespace RALNEREL.NMP.UI.Forms
                     manureTypeUsedEnum,
                     ref status,
                     residualNFromLegumesType,
-                    ref nitrogenBasedApplicationRate,
-                    ref nBasedNitrogenPhosphatePotassiumApplied,
-                    ref nBasedNitrogenPhosphatePotassiumBalance,
-                    ref phosphateBasedApplicationRate,
-                    ref pBasedNitrogenPhosphatePotassiumApplied,
-                    ref pBasedNitrogenPhosphatePotassiumBalance,
-                    ref _NutrientNeedsForCrop);
+                    out nitrogenBasedApplicationRate,
+                    out nBasedNitrogenPhosphatePotassiumApplied,
+                    out nBasedNitrogenPhosphatePotassiumBalance,
+                    out phosphateBasedApplicationRate,
+                    out pBasedNitrogenPhosphatePotassiumApplied,
+                    out pBasedNitrogenPhosphatePotassiumBalance,
+                    out _NutrientNeedsForCrop);
                 // Every output label is overwritten, so values loaded from the saved item are
                 // replaced by the new results.
                 lbltxtNBasedApplicationRate.Text = nitrogenBasedApplicationRate.ConvertToStringRoundToTwoDecimalPlaces();
@@ -267,9 +268,9 @@ namespace RALNEREL.NMP.UI.Forms
                                                                           manureTypeUsedEnum,
                                                                           this._NutrientNeedsForCrop,
                                                                           ref status,
-                                                                          ref actualNitrogenPhosphatePotassiumApplied,
-                                                                          ref actualNitrogenPhosphatePotassiumBalance,
-                                                                          ref nitrogenBaseNitrogenPhosphatePotassiumApplied);
+                                                                          out actualNitrogenPhosphatePotassiumApplied,
+                                                                          out actualNitrogenPhosphatePotassiumBalance,
+                                                                          out nitrogenBaseNitrogenPhosphatePotassiumApplied);
                 // Only the first message is shown, and the labels below are still filled even when
                 // there are errors.
                 if (status.HasErrors)
@@ -335,7 +336,7 @@ namespace RALNEREL.NMP.UI.Forms
                 lbltxtPIndex.Text = pIndex.ConvertToStringRoundToOneDecimalPlace();
                 string pIndexCategory = "";
                 string suggestedManagementMessage = "";
-                BusinessServices.GetPIndexCategoryAndSuggestedManagementMessage(ref status, pIndex, ref pIndexCategory, ref suggestedManagementMessage);
+                BusinessServices.GetPIndexCategoryAndSuggestedManagementMessage(ref status, pIndex, out pIndexCategory, out suggestedManagementMessage);
                 lblPIndexCategory.Text = pIndexCategory;
                 this._SuggestedManagement = suggestedManagementMessage;
                 // On an "Error" category the index text becomes "0", so zero is what gets saved.

@@ -230,12 +230,12 @@ namespace RALNEREL.NMP.UI.Forms
         {
             List<SimpleListItem> simpleListItems = new List<SimpleListItem>();
 
-            if (nutrientAfterStorageLossesBase.NutrientAfterStorageLossesType == NutrientAfterStorageLossesTypeEnum.NutrientAfterStorageEstimatedLosses)
+            if (nutrientAfterStorageLossesBase.NutrientAfterStorageLossesType == NutrientAfterStorageLossesTypeEnum.Estimations)
             {
                 NutrientAfterStorageEstimatedLosses nutrientAfterStorageEstimatedLosses = nutrientAfterStorageLossesBase as NutrientAfterStorageEstimatedLosses;
                 simpleListItems = nutrientAfterStorageEstimatedLosses.GetManureTypeNamesWithAtLeastOneNonZeroNitrogenPhosphatePotassiumValue();
             }
-            else if (nutrientAfterStorageLossesBase.NutrientAfterStorageLossesType == NutrientAfterStorageLossesTypeEnum.NutrientAfterStorageHistoricalLosses)
+            else if (nutrientAfterStorageLossesBase.NutrientAfterStorageLossesType == NutrientAfterStorageLossesTypeEnum.HistoricalRecords)
             {
                 NutrientAfterStorageHistoricalLosses nutrientAfterStorageHistoricalLosses = nutrientAfterStorageLossesBase as NutrientAfterStorageHistoricalLosses;
                 simpleListItems = nutrientAfterStorageHistoricalLosses.GetManureTypeNamesWithAtLeastOneNonZeroNitrogenPhosphatePotassiumValue();
@@ -401,8 +401,7 @@ namespace RALNEREL.NMP.UI.Forms
 
         /// <summary>
         /// Picks the rate unit shown next to the application rates for the selected manure type;
-        /// any type not listed is measured in tons per acre, and the crop-specific default rate has
-        /// no unit.
+        /// any type not listed (the dry and solid manures) is measured in tons per acre.
         /// </summary>
         private string GetManureUsedRateUnit()
         {
@@ -410,15 +409,13 @@ namespace RALNEREL.NMP.UI.Forms
 
             switch (manureTypeUsedType)
             {
-                case ManureTypeUsedTypeEnum.DefaultCropSpecificApplicationRate:
-                    return "";
-                case ManureTypeUsedTypeEnum.GreenHouseReturnButtonDustMOW:
-                    return "acre-in/acre";
-                case ManureTypeUsedTypeEnum.MilkHouseWasteLowAccuracyEstimate:
-                case ManureTypeUsedTypeEnum.MilkHouseWasteHighAccuracyEstimate:
-                    return "1000 gal/acre";
+                case ManureTypeUsedTypeEnum.LagoonLiquid:
+                    return Messages.AcreInchPerAcre;
+                case ManureTypeUsedTypeEnum.Slurry:
+                case ManureTypeUsedTypeEnum.LagoonSolids:
+                    return Messages.OneThousandGallonsPerAcre;
                 default:
-                    return "tons/acre";
+                    return Messages.TonsPerAcre;
             }
 
         }

@@ -115,8 +115,13 @@ namespace RALNEREL.NMP.UI.Forms
             DeselectAllEditDeleteGridRows();
 
             {
-                // A new summary form is created and added to the panel on every activation, and
-                // earlier ones are not removed from the panel.
+                // A new summary form is created on every activation. The one from the activation
+                // before is disposed first, which takes it out of the panel: left there, it would
+                // lie in front of the new one and show the summary as it was.
+                while (pnlNutrientSummaryAppliedRemainingExcess.Controls.Count > 0)
+                {
+                    pnlNutrientSummaryAppliedRemainingExcess.Controls[0].Dispose();
+                }
                 var nutrientSummaryAppliedRemainingExcessForm = new NutrientSummaryAppliedRemainingExcessForm();
                 {
                     // TopLevel must be false before a form can be hosted as a child control inside

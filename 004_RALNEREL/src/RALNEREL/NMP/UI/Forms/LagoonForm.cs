@@ -115,7 +115,7 @@ namespace RALNEREL.NMP.UI.Forms
 
       // Poultry plans have no solid separation question, so the stirring group moves up into its
       // slot and is renumbered 8.
-      if (_MenuForm._FarmPlan.FarmPlanType == FarmPlan.FarmPlanTypeEnum.FarmPlanningWithPoultry)
+      if (_MenuForm._FarmPlan.FarmPlanType == FarmPlan.FarmPlanTypeEnum.Poultry)
       {
         gbSolidSeparation.Visible = false;
         lblSolidSeparation.Visible = false;
@@ -127,8 +127,8 @@ namespace RALNEREL.NMP.UI.Forms
         lblIsStirredBeforeApplication.Text = "8. Do you thoroughly stir liquid and solids in lagoon before application?";
       }
 
-      // Modify the form if this is a Small Scale Waste System.
-      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.SmallScaleWasteStorageStructure)
+      // Modify the form if this is liquid waste stored in a covered structure.
+      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.LiquidWasteStoredInCoveredStructure)
       {
         rbIsNotStirredBeforeApplication.Visible = false;
         rbIsStirredBeforeApplication.Visible = false;
@@ -144,9 +144,9 @@ namespace RALNEREL.NMP.UI.Forms
         dtxtCapacityPumpableStorage.Visible = false;
       }
 
-      // Uncovered solid storage reuses this form. Questions that do not apply are hidden, and the
+      // A waste storage pond reuses this form. Questions that do not apply are hidden, and the
       // ones that remain are moved and renumbered.
-      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.UncoveredSolidStorageStructure)
+      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.WasteStoragePond)
       {
         label7.Visible = false;
         cboLinerType.Visible = false;
@@ -224,9 +224,9 @@ namespace RALNEREL.NMP.UI.Forms
       
       string linerType;
 
-      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.UncoveredSolidStorageStructure)
+      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.WasteStoragePond)
       {
-        // Uncovered solid storage has no liner dropdown, so Undefined is stored in place of
+        // A waste storage pond has no liner dropdown, so Undefined is stored in place of
         // reading the hidden combo.
         linerType = LinerTypeEnum.Undefined.ToString();
       }
@@ -311,8 +311,8 @@ namespace RALNEREL.NMP.UI.Forms
         liquidStorageWasteHandlingSystem.SolidSeparation = solidSeparationValue.ConvertToEnum<SolidSeparationEnum>();
       }
 
-      // Small scale structures never record stirring, because the question is hidden for them.
-      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.SmallScaleWasteStorageStructure)
+      // Covered structures never record stirring, because the question is hidden for them.
+      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.LiquidWasteStoredInCoveredStructure)
       {
         liquidStorageWasteHandlingSystem.IsStirredBeforeApplication = false;
       }
@@ -426,7 +426,7 @@ namespace RALNEREL.NMP.UI.Forms
     /// <param name="liquidStorageWasteHandlingSystem"></param>
     private void PopulateFieldsFromLiquidStorageWasteHandlingSystem(ref LiquidStorageWasteHandlingSystem liquidStorageWasteHandlingSystem)
     {
-      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.UncoveredSolidStorageStructure)
+      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.WasteStoragePond)
       {
         // This structure type has no liner dropdown, so any stored liner type is cleared before
         // the fields are filled.
@@ -506,8 +506,8 @@ namespace RALNEREL.NMP.UI.Forms
         chkGaugeIsPresent.Checked = false;
       }
 
-      // Changed Stirring to be removed from Small Scale Waste Systems
-      if (_WasteHandlingSystemType != WasteHandlingSystemTypeEnum.SmallScaleWasteStorageStructure)
+      // Changed Stirring to be removed from covered structures
+      if (_WasteHandlingSystemType != WasteHandlingSystemTypeEnum.LiquidWasteStoredInCoveredStructure)
       {
         if (liquidStorageWasteHandlingSystem.IsStirredBeforeApplication)
         {
@@ -571,7 +571,7 @@ namespace RALNEREL.NMP.UI.Forms
       string linerType = (cboLinerType.SelectedItem as SimpleListItem).Value.Trim();
 
       // Added Check for Semi Solid System
-      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.UncoveredSolidStorageStructure)
+      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.WasteStoragePond)
       {
         this.LagoonErrorProvider.SetError(cboLinerType, "");
         return;
@@ -591,13 +591,13 @@ namespace RALNEREL.NMP.UI.Forms
     private void chkIsDesignedForStormEvent_Validating(object sender, CancelEventArgs e)
     {
       // Added Check for Semi Solid System
-      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.UncoveredSolidStorageStructure)
+      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.WasteStoragePond)
       {
         this.LagoonErrorProvider.SetError(chkIsDesignedForStormEvent, "");
         return;
       }
 
-      // Storm event design is mandatory for every type except uncovered solid storage, and an
+      // Storm event design is mandatory for every type except a waste storage pond, and an
       // unchecked box blocks the save.
       if (chkIsDesignedForStormEvent.Checked == false)
       {
@@ -616,7 +616,7 @@ namespace RALNEREL.NMP.UI.Forms
       if (rbAllSurfaceWaterIsDiverted.Checked == false
         && rbSomeSurfaceWaterAllowedInStorage.Checked == false)
       {
-        this.LagoonErrorProvider.SetError(rbAllSurfaceWaterIsDiverted, "It is a requirement that storage structures be able to hold a 25 yr/24 hr storm event plus freeboard when at the maximum fill level. This must be addressed in order for the plan to be acceptable.");
+        this.LagoonErrorProvider.SetError(rbAllSurfaceWaterIsDiverted, Messages.ValidateSurfaceWater);
         e.Cancel = true;
       }
       else
@@ -627,8 +627,8 @@ namespace RALNEREL.NMP.UI.Forms
 
     private void chkGaugePresent_Validating(object sender, CancelEventArgs e)
     {
-      // The gauge is required except for uncovered solid storage, where the checkbox is hidden.
-      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.UncoveredSolidStorageStructure)
+      // The gauge is required except for a waste storage pond, where the checkbox is hidden.
+      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.WasteStoragePond)
       {
         this.LagoonErrorProvider.SetError(chkGaugeIsPresent, "");
         return;
@@ -662,6 +662,14 @@ namespace RALNEREL.NMP.UI.Forms
 
     private void dtxtMaxOperatingFillLevel_Validating(object sender, CancelEventArgs e)
     {
+      // The stop pumping level is hidden for these types, so there is nothing to compare with.
+      if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.LiquidWasteStoredInCoveredStructure
+        || _WasteHandlingSystemType == WasteHandlingSystemTypeEnum.WasteStoragePond)
+      {
+        LagoonErrorProvider.SetError(dtxtStopPumpingLevel, "");
+        return;
+      }
+
       // Validate Stop Pumping Level must be above Max Operating Level.
       double stopPumpingLevel = 0;
       double maxOperatingFillLevel = 0;
@@ -686,8 +694,8 @@ namespace RALNEREL.NMP.UI.Forms
     #endregion
 
     /// <summary>
-    /// The liner description box is shown for the "no information known" liner and for uncovered
-    /// solid storage. For every other liner it is hidden and cleared, so text typed there is not
+    /// The liner description box is shown for the "no information known" liner and for a waste
+    /// storage pond. For every other liner it is hidden and cleared, so text typed there is not
     /// saved.
     /// </summary>
     private void CheckDisplayLinerDescription()
@@ -696,13 +704,13 @@ namespace RALNEREL.NMP.UI.Forms
 
       // New to BWPP.
       if (linerType.Length > 0
-        && ((String)linerType).ConvertToEnum<LinerTypeEnum>() == LinerTypeEnum.NoInformationKnownAboutLiner)
+        && ((String)linerType).ConvertToEnum<LinerTypeEnum>() == LinerTypeEnum.Unknown)
       {
         txtLinerDescription.Visible = true;
         lblLinerDescription.Visible = true;
       }
       // For Semi Solid System
-      else if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.UncoveredSolidStorageStructure)
+      else if (_WasteHandlingSystemType == WasteHandlingSystemTypeEnum.WasteStoragePond)
       {
         txtLinerDescription.Visible = true;
         lblLinerDescription.Visible = true;

@@ -468,8 +468,8 @@ namespace RALNEREL.NMP.UI.Forms
         /// </summary>
         private void NullifyForms()
         {
-            // The dairy and swine estimation and history forms, the main form and the report form
-            // are not cleared here, so those instances survive a new or loaded plan.
+            // The main form and the report form are not cleared here, so those instances survive a
+            // new or loaded plan.
             MenuForm._ClosurePlanForm = null;
             MenuForm._EmergencyActionPlanForm = null;
             MenuForm._FarmFieldSummaryForm = null;
@@ -480,6 +480,10 @@ namespace RALNEREL.NMP.UI.Forms
             MenuForm._OffFarmUtilizationSummaryForm = null; 
             MenuForm._PoultryNutrientProductionEstimationsForm = null;
             MenuForm._PoultryNutrientProductionHistoryForm = null;
+            MenuForm._DairyNutrientProductionEstimationsForm = null;
+            MenuForm._DairyNutrientProductionHistoryForm = null;
+            MenuForm._SwineNutrientProductionEstimationsForm = null;
+            MenuForm._SwineNutrientProductionHistoryForm = null;
             MenuForm._WasteHandlingSystemsForm = null;
         }
 
@@ -675,8 +679,10 @@ namespace RALNEREL.NMP.UI.Forms
             foreach (Control control in controlCollection)
             {
                 // Labels and buttons are skipped because they take no input, but their children
-                // are still searched below.
-                if (!(control is Label) && !(control is Button))
+                // are still searched below. So are user controls: under mono the error provider
+                // shows its icon in a user control that it adds beside a control the first time it
+                // is asked about it, and asking about that icon would add another one, without end.
+                if (!(control is Label) && !(control is Button) && !(control is UserControl))
                 {
                     // GetError returns an empty string when a control has no error, so only
                     // controls that carry an actual message are collected.
@@ -1002,7 +1008,7 @@ namespace RALNEREL.NMP.UI.Forms
             bool manureAnalysisValuesExist = true;
 
             /// if manure analysis type is historical and the values are all zeroes
-            if (_FarmPlan.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase.ManureAnalysisType == ManureAnalysisTypeEnum.Historical)
+            if (_FarmPlan.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase.ManureAnalysisType == ManureAnalysisTypeEnum.HistoricalRecords)
             {
                 // cast the variable to an historical object
                 ManureAnalysisNitrogenPhosphatePotassiumRatiosHistorical baseCast = this._FarmPlan.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase as ManureAnalysisNitrogenPhosphatePotassiumRatiosHistorical;
@@ -1678,7 +1684,6 @@ namespace RALNEREL.NMP.UI.Forms
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.AutoSize = true;
             this.BackColor = System.Drawing.SystemColors.ControlLight;
             this.ClientSize = new System.Drawing.Size(1084, 762);
             this.Controls.Add(this.GANMPMenu);

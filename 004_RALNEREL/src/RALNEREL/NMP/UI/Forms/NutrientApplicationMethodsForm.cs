@@ -197,7 +197,7 @@ namespace RALNEREL.NMP.UI.Forms
            // which the edit and delete handlers rely on.
            while (i < _MenuForm._FarmPlan.NutrientApplicationMethodsAndNotes.NutrientApplicationMethods.Count)  
             {
-                if (_MenuForm._FarmPlan.NutrientApplicationMethodsAndNotes.NutrientApplicationMethods[i].NutrientApplicationMethodType != NutrientApplicationMethodTypeEnum.Unknown)
+                if (_MenuForm._FarmPlan.NutrientApplicationMethodsAndNotes.NutrientApplicationMethods[i].NutrientApplicationMethodType != NutrientApplicationMethodTypeEnum.Undefined)
                 {
                     string nutrientApplicationMethodTypeString = ServiceExtensionMethods.ConvertToString(_MenuForm._FarmPlan.NutrientApplicationMethodsAndNotes.NutrientApplicationMethods[i].NutrientApplicationMethodType);
                     // Column layout used throughout: 0 row number, 1 hidden enum key, 2 display
@@ -316,7 +316,7 @@ namespace RALNEREL.NMP.UI.Forms
 
            for (int i = 0; i < oNutrientApplicationMethods.Count; i++)
            {
-               if (oNutrientApplicationMethods[i].NutrientApplicationMethodType != NutrientApplicationMethodTypeEnum.Unknown)
+               if (oNutrientApplicationMethods[i].NutrientApplicationMethodType != NutrientApplicationMethodTypeEnum.Undefined)
                {
                    count++;
                }

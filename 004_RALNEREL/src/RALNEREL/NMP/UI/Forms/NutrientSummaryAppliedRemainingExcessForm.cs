@@ -157,11 +157,11 @@ namespace RALNEREL.NMP.UI.Forms
 
             // Only the historical method supplies Dry Composted and Dry Caked values. Every other
             // method fills just the six shared rows below.
-            if (nutrientAfterStorageLossesBase.NutrientAfterStorageLossesType == NutrientAfterStorageLossesTypeEnum.HistoricalNMThreeOne)
+            if (nutrientAfterStorageLossesBase.NutrientAfterStorageLossesType == NutrientAfterStorageLossesTypeEnum.HistoricalRecords)
             {
                 // The "as" cast gives null when the object is not
                 // NutrientAfterStorageHistoricalLosses, and the next line would then throw.
-                // Callers must pass that runtime type whenever the enum says HistoricalNMThreeOne.
+                // Callers must pass that runtime type whenever the enum says HistoricalRecords.
                 NutrientAfterStorageHistoricalLosses nutrientAfterStorageHistorical = nutrientAfterStorageLossesBase as NutrientAfterStorageHistoricalLosses;
                 // General Summary
                 lblGenActiveComp_N.Text = nutrientAfterStorageHistorical.DryComposted.Nitrogen.ConvertToStringRoundToZeroDecimalPlaces();

@@ -49,8 +49,14 @@ namespace RALNEREL.NMP.UI.Forms
                 return;
             }
 
-            // Activated fires each time the form regains focus. Each time, a new summary form is
-            // added, and the text boxes are reloaded from the plan, replacing any unsaved edits.
+            // Activated fires each time the form regains focus. Each time, a new summary form
+            // replaces the one before (disposing that one takes it out of the panel; left there,
+            // it would lie in front of the new one), and the text boxes are reloaded from the
+            // plan, replacing any unsaved edits.
+            while (this.pnlNutrientSummaryAppliedRemainingExcess.Controls.Count > 0)
+            {
+                this.pnlNutrientSummaryAppliedRemainingExcess.Controls[0].Dispose();
+            }
             NutrientSummaryAppliedRemainingExcessForm nutrientSummaryAppliedRemainingExcessForm =
                 new NutrientSummaryAppliedRemainingExcessForm();
             // A form can be added to a panel's controls only when it is not top-level.
@@ -88,16 +94,42 @@ namespace RALNEREL.NMP.UI.Forms
             if (this.FormIsValidAndSave(false) == true)
             {
                 // The previous step depends on whether all manure goes off farm and, if so, on the
-                // manure analysis type.
+                // plan type and the manure analysis type.
                 if (this._MenuForm._FarmPlan.IsAllManureAppliedOffFarm == true)
                 {
-                    if (this._MenuForm._FarmPlan.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase.ManureAnalysisType == ManureAnalysisTypeEnum.ActualLabValues)
+                    bool isEstimations = this._MenuForm._FarmPlan.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase.ManureAnalysisType == ManureAnalysisTypeEnum.Estimations;
+                    switch (this._MenuForm._FarmPlan.FarmPlanType)
                     {
-                        _MenuForm.ShowPoultryNutrientProductionEstimationsForm();
-                    }
-                    else
-                    {
-                        _MenuForm.ShowPoultryNutrientProductionHistoryForm();
+                        case FarmPlan.FarmPlanTypeEnum.Poultry:
+                            if (isEstimations)
+                            {
+                                _MenuForm.ShowPoultryNutrientProductionEstimationsForm();
+                            }
+                            else
+                            {
+                                _MenuForm.ShowPoultryNutrientProductionHistoryForm();
+                            }
+                            break;
+                        case FarmPlan.FarmPlanTypeEnum.Dairy:
+                            if (isEstimations)
+                            {
+                                _MenuForm.ShowDairyNutrientProductionEstimationsForm();
+                            }
+                            else
+                            {
+                                _MenuForm.ShowDairyNutrientProductionHistoryForm();
+                            }
+                            break;
+                        case FarmPlan.FarmPlanTypeEnum.Swine:
+                            if (isEstimations)
+                            {
+                                _MenuForm.ShowSwineNutrientProductionEstimationsForm();
+                            }
+                            else
+                            {
+                                _MenuForm.ShowSwineNutrientProductionHistoryForm();
+                            }
+                            break;
                     }
                 }
                 else

@@ -97,7 +97,7 @@ namespace RALNEREL.NMP.UI.Forms
 
             // Only a Historical analysis is copied into the boxes. For any other type, the new
             // empty object created above supplies the values shown.
-            if (manureAnalysisNitrogenPhosphatePotassiumRatiosBase.ManureAnalysisType == ManureAnalysisTypeEnum.Historical)
+            if (manureAnalysisNitrogenPhosphatePotassiumRatiosBase.ManureAnalysisType == ManureAnalysisTypeEnum.HistoricalRecords)
             {
                 manureAnalysisNitrogenPhosphatePotassiumRatiosHistorical = manureAnalysisNitrogenPhosphatePotassiumRatiosBase as ManureAnalysisNitrogenPhosphatePotassiumRatiosHistorical;
             }
@@ -219,7 +219,7 @@ namespace RALNEREL.NMP.UI.Forms
                     _MenuForm._FarmPlan.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase as ManureAnalysisNitrogenPhosphatePotassiumRatiosHistorical, ref operationStatus);
                 // The result is tagged Historical so that the Activated handler later shows these
                 // losses and sets box visibility from them.
-                _MenuForm._FarmPlan.NutrientAfterStorageLossesBase.NutrientAfterStorageLossesType = NutrientAfterStorageLossesTypeEnum.Historical;
+                _MenuForm._FarmPlan.NutrientAfterStorageLossesBase.NutrientAfterStorageLossesType = NutrientAfterStorageLossesTypeEnum.HistoricalRecords;
 
                 // A calculation error is only reported here. The plan is still saved and the
                 // method still returns true, so navigation goes ahead.
@@ -301,7 +301,7 @@ namespace RALNEREL.NMP.UI.Forms
             // The stored losses are shown, and the analysis boxes hidden or shown, only when the
             // plan's losses are of the Historical type. With any other type, the labels keep their
             // previous text.
-            if (_MenuForm._FarmPlan.NutrientAfterStorageLossesBase.NutrientAfterStorageLossesType == NutrientAfterStorageLossesTypeEnum.Historical)
+            if (_MenuForm._FarmPlan.NutrientAfterStorageLossesBase.NutrientAfterStorageLossesType == NutrientAfterStorageLossesTypeEnum.HistoricalRecords)
             {
                 NutrientAfterStorageHistoricalLosses nutrientAfterStorageHistoricalLosses = _MenuForm._FarmPlan.NutrientAfterStorageLossesBase as NutrientAfterStorageHistoricalLosses;
                 this.PopulateNutrientAfterStorageLossesLabels(nutrientAfterStorageHistoricalLosses);

@@ -11,9 +11,9 @@ namespace RALNEREL.NMP.UI.Forms
     public class WasteHandlingSystemSavedEventArgs : EventArgs
     {
         /// <summary>
-        /// Dairy is only an initial value; the constructor always overwrites it.
+        /// Undefined is only an initial value; the constructor always overwrites it.
         /// </summary>
-        WasteHandlingSystemTypeEnum _WasteHandlingSystemType = WasteHandlingSystemTypeEnum.Dairy;
+        WasteHandlingSystemTypeEnum _WasteHandlingSystemType = WasteHandlingSystemTypeEnum.Undefined;
         public WasteHandlingSystemSavedEventArgs(WasteHandlingSystemTypeEnum wasteHandlingSystemType)
         {
             _WasteHandlingSystemType = wasteHandlingSystemType;

@@ -226,22 +226,22 @@ namespace RALNEREL.NMP.UI.Forms
             // which leaves the panel empty after ClearSubPanel.
             switch (wasteHandlingSystemType)
             {
-                case WasteHandlingSystemTypeEnum.EarthFloor:
+                case WasteHandlingSystemTypeEnum.ManureStoragePondOperatedAsLagoon:
                     var lForm =
                         new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
                     this.AddFormToPanel(lForm);
                     break;
-                case WasteHandlingSystemTypeEnum.ConcreteOrDirtFloor:
+                case WasteHandlingSystemTypeEnum.WasteStoragePond:
                     var clForm =
                         new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
                     this.AddFormToPanel(clForm);
                     break;
-                case WasteHandlingSystemTypeEnum.StackingFacility:
+                case WasteHandlingSystemTypeEnum.ManureStackFacility:
                     var sForm = new StackFacilityForm(
                         isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
                     this.AddFormToPanel(sForm);
                     break;
-                case WasteHandlingSystemTypeEnum.FreestallUnderfloorScraping:
+                case WasteHandlingSystemTypeEnum.ManureScrapedFromBarnOrCoveredLotDailyHaul:
                     var sflForm = new ManureAppliedFromHouseForm(
                         isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
                     this.AddFormToPanel(sflForm);
@@ -252,12 +252,12 @@ namespace RALNEREL.NMP.UI.Forms
                     this.AddRowToGridAndRemoveFromDropDown(wasteHandlingSystemType);
                     this.dgvWasteHandlingSystem.Rows[wasteHandlingSystemId].Selected = true;
                     break;
-                case WasteHandlingSystemTypeEnum.MechanicallyCleanedBedding:
+                case WasteHandlingSystemTypeEnum.ManureAndBeddingHeldInCoveredStructure:
                     var mcbForm = new StackFacilityForm(
                         isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
                     this.AddFormToPanel(mcbForm);
                     break;
-                case WasteHandlingSystemTypeEnum.PermanentlyCoveredStorage:
+                case WasteHandlingSystemTypeEnum.LiquidWasteStoredInCoveredStructure:
                     var alForm =
                         new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
                     this.AddFormToPanel(alForm);
@@ -267,12 +267,12 @@ namespace RALNEREL.NMP.UI.Forms
                         new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
                     this.AddFormToPanel(ah2Form);
                     break;
-                case WasteHandlingSystemTypeEnum.RCFWithoutFloor:
+                case WasteHandlingSystemTypeEnum.LitterOrManureCompostFacility:
                     var rcfForm = new StackFacilityForm(
                         isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
                     this.AddFormToPanel(rcfForm);
                     break;
-                case WasteHandlingSystemTypeEnum.RCFWithFloor:
+                case WasteHandlingSystemTypeEnum.ManureAndBeddingAfterComposting:
                     var rcfwfForm = new StackFacilityForm(
                         isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
                     this.AddFormToPanel(rcfwfForm);
@@ -282,7 +282,7 @@ namespace RALNEREL.NMP.UI.Forms
                         new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
                     this.AddFormToPanel(alnmForm);
                     break;
-                case WasteHandlingSystemTypeEnum.FreestallOrParlourToSlurryStore:
+                case WasteHandlingSystemTypeEnum.ManureAppliedDirectlyFromHouse:
                     var sty1Form =
                         new ManureAppliedFromHouseForm(
                             isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
@@ -290,7 +290,7 @@ namespace RALNEREL.NMP.UI.Forms
                     this.AddRowToGridAndRemoveFromDropDown(wasteHandlingSystemType);
                     this.dgvWasteHandlingSystem.Rows[wasteHandlingSystemId].Selected = true;
                     break;
-                case WasteHandlingSystemTypeEnum.OpenLot:
+                case WasteHandlingSystemTypeEnum.AccumulatedManureScrapedFromOpenLotOrCorral:
                     var olForm =
                         new OpenLotForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
                     this.AddFormToPanel(olForm);
@@ -471,7 +471,7 @@ namespace RALNEREL.NMP.UI.Forms
                 // positions in the cleaned list, e.g. [A, None, B] becomes rows 1:A and 2:B.
                 while (index < systems.Count)
                 {
-                    if (systems.ElementAt(index).WasteHandlingSystemType != WasteHandlingSystemTypeEnum.None)
+                    if (systems.ElementAt(index).WasteHandlingSystemType != WasteHandlingSystemTypeEnum.Undefined)
                     {
                         var systemTypeNameKey = systems.ElementAt(index).WasteHandlingSystemType.ConvertToString();
                         // Cell layout is 0 row number, 1 type key (a hidden column), 2 display
@@ -650,7 +650,7 @@ namespace RALNEREL.NMP.UI.Forms
             List<WasteHandlingSystemBase> systems = _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems;
             for (int i = 0; i < systems.Count; i++)
             {
-                if (systems[i].WasteHandlingSystemType != WasteHandlingSystemTypeEnum.None)
+                if (systems[i].WasteHandlingSystemType != WasteHandlingSystemTypeEnum.Undefined)
                 {
                     id++;
                 }

@@ -1,0 +1,199 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using RALNEREL.NMP.Model;
+using RALNEREL.NMP.Services;
+using RALNEREL.NMP.UI.Forms;
+using Xunit;
+
+namespace RALNEREL.NMP.Tests
+{
+    /// <summary>
+    /// The nutrient production method page, the poultry estimations page and the way back from
+    /// the off-farm summary.
+    /// </summary>
+    public class NutrientProductionTests : IClassFixture<TestEnvironment>
+    {
+        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
+
+        private static T Field<T>(object owner, string name)
+        {
+            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
+        }
+
+        private static object Call(object owner, string name, params object[] arguments)
+        {
+            return owner.GetType().GetMethod(name, Private | BindingFlags.Public).Invoke(owner, arguments);
+        }
+
+        private static void Click(object page, string handler)
+        {
+            Call(page, handler, null, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// MenuForm as Program.Main makes it (its page cache is static: cleared first), a new plan
+        /// from the File menu with a stirred one-cell lagoon, saved once so that the pages' saves
+        /// write the plan file without asking for its name.
+        /// </summary>
+        private static MenuForm NewPlan(string newPlanMenuItemHandler)
+        {
+            foreach (FieldInfo page in typeof(MenuForm).GetFields(BindingFlags.NonPublic | BindingFlags.Static))
+            {
+                page.SetValue(null, null);
+            }
+
+            MenuForm menuForm = new MenuForm();
+            menuForm.Show();
+            Click(menuForm, newPlanMenuItemHandler);
+            FarmPlan farmPlan = Field<FarmPlan>(menuForm, "_FarmPlan");
+            farmPlan.FarmInfo.FarmTitle = "Pine Hill";
+            LiquidStorageWasteHandlingSystem lagoon = new LiquidStorageWasteHandlingSystem();
+            lagoon.WasteHandlingSystemType = WasteHandlingSystemTypeEnum.AnaerobicLagoon1Cell;
+            lagoon.IsStirredBeforeApplication = true;
+            farmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems.Add(lagoon);
+            BusinessServices.SaveFarmPlan(farmPlan, "");
+            return menuForm;
+        }
+
+        /// <summary>
+        /// Closes without the save question that a plan with a farm name brings up.
+        /// </summary>
+        private static void Close(MenuForm menuForm)
+        {
+            typeof(MenuForm).GetField("_FarmPlan", Private).SetValue(menuForm, null);
+            menuForm.Close();
+        }
+
+        [Fact]
+        public void PoultryEstimationsEstimateTheLagoonLiquidAndAreSavedWithTheBirds()
+        {
+            MenuForm menuForm = NewPlan("NewPoultryFarmPlanToolStripMenuItem_Click");
+            try
+            {
+                Click(menuForm, "NutrientProductionToolStripMenuItem_Click");
+                NutrientProductionMethodForm methodPage = Assert.IsType<NutrientProductionMethodForm>(menuForm.ActiveMdiChild);
+                Field<RadioButton>(methodPage, "rbEstimations").Checked = true;
+                Click(methodPage, "btnContinue_Click");
+
+                PoultryNutrientProductionEstimationsForm page = Assert.IsType<PoultryNutrientProductionEstimationsForm>(menuForm.ActiveMdiChild);
+                Field<TextBox>(page, "txtNumberOfSingleFlushHouses").Text = "40";
+                Field<TextBox>(page, "txtNumberOfHighRises").Text = "10";
+                Field<TextBox>(page, "txtPercentageDryDirectApplied").Text = "100";
+                Field<RadioButton>(page, "rbIsSomeManureAppliedOnFarm").Checked = true;
+                Click(page, "btnCalculate_Click");
+
+                // 40 single-flush houses on a stirred lagoon: 40 x 0.345 = 13.8 lb N
+                Assert.Equal("50", Field<Label>(page, "lblNumberOfTotalLayers").Text);
+                Assert.Equal("14", Field<Label>(page, "lblLagoonLiquid_N").Text);
+                Assert.Equal("45", Field<Label>(page, "lblLagoonLiquid_P2O5").Text);
+                Assert.True(Field<TextBox>(page, "txtLagoonLiquidNitrogen").Visible);
+                Assert.False(Field<TextBox>(page, "txtSlurryNitrogen").Visible);
+                Field<TextBox>(page, "txtLagoonLiquidNitrogen").Text = "2.5";
+                Field<TextBox>(page, "txtLagoonLiquidP2O5").Text = "1.5";
+                Field<TextBox>(page, "txtLagoonLiquidK2O").Text = "3";
+
+                Assert.True(page.FormIsValidAndSave(false));
+
+                OperationStatus status = new OperationStatus();
+                FarmPlan saved = BusinessServices.GetFarmPlan(FarmPlan.FarmPlanTypeEnum.Poultry, "Pine Hill.xml", false, ref status);
+                PoultryInfo poultryInfo = Assert.IsType<PoultryInfo>(saved.AnimalTypeInfos[0]);
+                Assert.Equal(40, poultryInfo.NumberOfSingleFlushHouses);
+                Assert.Equal(10, poultryInfo.NumberOfHighRises);
+                Assert.False(saved.IsAllManureAppliedOffFarm);
+                Assert.Equal(100, saved.LitterApplicationPracticePercentages.PercentageDryDirectApplied);
+                Assert.Equal(ManureAnalysisTypeEnum.Estimations, saved.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase.ManureAnalysisType);
+                Assert.Equal(2.5, saved.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase.LagoonLiquid.Nitrogen);
+                NutrientAfterStorageEstimatedLosses losses = Assert.IsType<NutrientAfterStorageEstimatedLosses>(saved.NutrientAfterStorageLossesBase);
+                Assert.Equal(13.8, losses.LagoonLiquid.Nitrogen);
+                Assert.Equal(44.8, losses.LagoonLiquid.P2O5);
+                // the total is kept in whole pounds
+                Assert.Equal(14, losses.Total.Nitrogen);
+
+                // Back leads to the method page, which now preselects the estimations.
+                Click(page, "btnBack_Click");
+                methodPage = Assert.IsType<NutrientProductionMethodForm>(menuForm.ActiveMdiChild);
+                Assert.True(Field<RadioButton>(methodPage, "rbEstimations").Checked);
+            }
+            finally
+            {
+                Close(menuForm);
+            }
+        }
+
+        [Fact]
+        public void PoultryEstimationsRefuseLitterPercentagesThatDoNotAddUpTo100()
+        {
+            MenuForm menuForm = NewPlan("NewPoultryFarmPlanToolStripMenuItem_Click");
+            try
+            {
+                Call(menuForm, "ShowPoultryNutrientProductionEstimationsForm");
+                PoultryNutrientProductionEstimationsForm page = Assert.IsType<PoultryNutrientProductionEstimationsForm>(menuForm.ActiveMdiChild);
+                ErrorProvider errorProvider = Field<ErrorProvider>(page, "PoultryNutrientProductionEstimationsErrorProvider");
+                TextBox txtPercentageDryStacked = Field<TextBox>(page, "txtPercentageDryStacked");
+                Field<TextBox>(page, "txtPercentageDryDirectApplied").Text = "60";
+                txtPercentageDryStacked.Text = "30";
+
+                // FormIsValidAndSave and Calculate go on only when MenuForm.FormIsValid passes, and
+                // that starts with this validation (then lists the errors in a message box).
+                Assert.False(page.ValidateChildren());
+                Assert.Equal(Messages.ApplicationPercentagesAddUpTo100Percent, errorProvider.GetError(txtPercentageDryStacked));
+
+                txtPercentageDryStacked.Text = "40";
+                page.ValidateChildren();
+                Assert.Equal("", errorProvider.GetError(txtPercentageDryStacked));
+            }
+            finally
+            {
+                Close(menuForm);
+            }
+        }
+
+        [Fact]
+        public void MethodPageNeedsAChoiceAndSendsASwinePlanToTheSwineEstimations()
+        {
+            MenuForm menuForm = NewPlan("NewSwineFarmPlanToolStripMenuItem_Click");
+            try
+            {
+                Click(menuForm, "NutrientProductionToolStripMenuItem_Click");
+                NutrientProductionMethodForm methodPage = Assert.IsType<NutrientProductionMethodForm>(menuForm.ActiveMdiChild);
+                RadioButton rbEstimations = Field<RadioButton>(methodPage, "rbEstimations");
+
+                // a new plan has no analysis yet, so no method is preselected, and none is refused
+                Assert.False(rbEstimations.Checked);
+                Assert.False(Field<RadioButton>(methodPage, "rbHistoricalRecords").Checked);
+                Assert.False(methodPage.ValidateChildren());
+
+                rbEstimations.Checked = true;
+                Click(methodPage, "btnContinue_Click");
+                Assert.IsType<SwineNutrientProductionEstimationsForm>(menuForm.ActiveMdiChild);
+            }
+            finally
+            {
+                Close(menuForm);
+            }
+        }
+
+        [Fact]
+        public void OffFarmSummaryGoesBackToTheProductionPageOfThePlansType()
+        {
+            MenuForm menuForm = NewPlan("NewSwineFarmPlanToolStripMenuItem_Click");
+            try
+            {
+                FarmPlan farmPlan = Field<FarmPlan>(menuForm, "_FarmPlan");
+                farmPlan.IsAllManureAppliedOffFarm = true;
+                farmPlan.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase = new ManureAnalysisNitrogenPhosphatePotassiumRatiosEstimations();
+                Call(menuForm, "ShowOffFarmUtilizationSummaryForm");
+                OffFarmUtilizationSummaryForm page = Assert.IsType<OffFarmUtilizationSummaryForm>(menuForm.ActiveMdiChild);
+
+                Click(page, "btnBack_Click");
+
+                Assert.IsType<SwineNutrientProductionEstimationsForm>(menuForm.ActiveMdiChild);
+            }
+            finally
+            {
+                Close(menuForm);
+            }
+        }
+    }
+}
