@@ -1,7 +1,5 @@
 using System;
-using System.Windows.Forms;
 using RALNEREL.NMP.Model;
-using RALNEREL.NMP.Services;
 
 namespace RALNEREL.NMP.UI.Forms
 {
@@ -59,15 +57,7 @@ namespace RALNEREL.NMP.UI.Forms
         wasteHandlingSystem = _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems[_WasteHandlingSystemId];
       }
 
-      // Populate the wasteHandlerTypeName.
-      OperationStatus operationStatus = new OperationStatus();
-
-      lblWasteHandlingSystemTypeName.Text = BusinessServices.GetWasteHandlingSystemNameByType(ref operationStatus, _WasteHandlingSystemType, _MenuForm._FarmPlan.FarmPlanType);
-
-      if (operationStatus.HasErrors)
-      {
-        MessageBox.Show(operationStatus.Messages[0]);
-      }
+      lblWasteHandlingSystemTypeName.Text = GetWasteHandlingSystemTypeName();
 
       _Notes = wasteHandlingSystem.Notes;
     }
@@ -84,19 +74,7 @@ namespace RALNEREL.NMP.UI.Forms
       wasteHandlingSystem.WasteHandlingSystemType = _WasteHandlingSystemType;
       wasteHandlingSystem.Notes = _Notes;
 
-      if (_IsAdd)
-      {
-        _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems.Add(wasteHandlingSystem);
-      }
-      else
-      {
-        _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems[_WasteHandlingSystemId] = wasteHandlingSystem;
-      }
-
-      _MenuForm.SaveFile(isSaveAs);
-
-      // Notify the previous form that the save has occurred.
-      OnWasteHandlingSystemSavedEvent(new WasteHandlingSystemSavedEventArgs(_WasteHandlingSystemType));
+      SaveWasteHandlingSystem(wasteHandlingSystem, isSaveAs);
 
       return true;
     }
@@ -110,22 +88,7 @@ namespace RALNEREL.NMP.UI.Forms
     #region Notes
     private void btnNotes_Click(object sender, EventArgs eventArgs)
     {
-      try
-      {
-        NotesForm notesForm = new NotesForm(this._Notes);
-        // Notes change only when the dialog returns OK. They are kept in memory and are saved only
-        // with the form.
-        DialogResult dlgResult = notesForm.ShowDialog();
-
-        if (dlgResult == DialogResult.OK)
-        {
-          this._Notes = notesForm.Notes;
-        }
-      }
-      catch (Exception e)
-      {
-        MessageBox.Show(e.Message);
-      }
+      _Notes = EditNotes(_Notes);
     }
     #endregion
   }

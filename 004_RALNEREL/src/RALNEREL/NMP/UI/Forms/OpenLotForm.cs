@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RALNEREL.NMP.Model;
-using RALNEREL.NMP.Services;
 
 namespace RALNEREL.NMP.UI.Forms
 {
@@ -44,16 +43,7 @@ namespace RALNEREL.NMP.UI.Forms
       // The stored index is zero-based, and the system number shown to the user starts at 1.
       lblNumber.Text = (_WasteHandlingSystemId + 1).ToString();
 
-      OpenLot openLot = new OpenLot();
-
-      // On edit the existing entry is read by index. The new, empty object is used only when
-      // adding.
-      if (_IsAdd == false)
-      {
-        openLot = _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems[_WasteHandlingSystemId] as OpenLot;
-      }
-
-      PopulateFieldsFromOpenLot(openLot);
+      PopulateFieldsFromOpenLot(GetWasteHandlingSystem<OpenLot>());
     }
 
     /// <summary>
@@ -71,23 +61,8 @@ namespace RALNEREL.NMP.UI.Forms
       {
         returnResult = true;
 
-        // Gather information from the Form.
-        OpenLot openLot = GetOpenLotInfoFromFields();
-
-        // Add the WasteHandlingSystem to _FarmPlan.
-        if (_IsAdd)
-        {
-          _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems.Add(openLot);
-        }
-        else
-        {
-          _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems[_WasteHandlingSystemId] = openLot;
-        }
-
-        _MenuForm.SaveFile(isSaveAs);
-
-        // Notify the previous form that the save has occurred.
-        OnWasteHandlingSystemSavedEvent(new WasteHandlingSystemSavedEventArgs(_WasteHandlingSystemType));
+        // Gather information from the Form and add it to _FarmPlan.
+        SaveWasteHandlingSystem(GetOpenLotInfoFromFields(), isSaveAs);
       }
 
       return returnResult;
@@ -134,15 +109,7 @@ namespace RALNEREL.NMP.UI.Forms
       txtRunoffDescription.Text = openLot.RunoffDescription;
       txtFrequencyWasteRemoval.Text = openLot.FrequencyWasteRemoval;
 
-      // Populate the wasteHandlerTypeName.
-      OperationStatus operationStatus = new OperationStatus();
-
-      lblWasteHandlingSystemTypeName.Text = BusinessServices.GetWasteHandlingSystemNameByType(ref operationStatus, _WasteHandlingSystemType, _MenuForm._FarmPlan.FarmPlanType);
-
-      if (operationStatus.HasErrors)
-      {
-        MessageBox.Show(operationStatus.Messages[0]);
-      }
+      lblWasteHandlingSystemTypeName.Text = GetWasteHandlingSystemTypeName();
 
       _Notes = openLot.Notes;
     }
@@ -151,22 +118,7 @@ namespace RALNEREL.NMP.UI.Forms
     #region Notes
     private void btnNotes_Click(object sender, EventArgs eventArgs)
     {
-      try
-      {
-        NotesForm notesForm = new NotesForm(this._Notes);
-        // Notes change only when the dialog returns OK. They are kept in memory and are saved only
-        // with the form.
-        DialogResult dlgResult = notesForm.ShowDialog();
-
-        if (dlgResult == DialogResult.OK)
-        {
-          this._Notes = notesForm.Notes;
-        }
-      }
-      catch (Exception e)
-      {
-        MessageBox.Show(e.Message);
-      }
+      _Notes = EditNotes(_Notes);
     }
     #endregion
 
@@ -174,16 +126,7 @@ namespace RALNEREL.NMP.UI.Forms
     private void rbAllSurfaceWaterIsDiverted_Validating(object sender, CancelEventArgs e)
     {
       // One of the two diversion options must be chosen, otherwise the save is blocked.
-      if (rbAllSurfaceWaterIsDiverted.Checked == false
-        && rbSurfaceWaterIsNotDiverted.Checked == false)
-      {
-        this.OpenLotErrorProvider.SetError(rbAllSurfaceWaterIsDiverted, Messages.ValidateSurfaceWater);
-        e.Cancel = true;
-      }
-      else
-      {
-        this.OpenLotErrorProvider.SetError(rbAllSurfaceWaterIsDiverted, "");
-      }
+      ValidateSurfaceWaterIsDiverted(this.OpenLotErrorProvider, rbAllSurfaceWaterIsDiverted, rbSurfaceWaterIsNotDiverted, false, e);
     }
     #endregion
   }

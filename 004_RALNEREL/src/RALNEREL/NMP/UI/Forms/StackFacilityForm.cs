@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Windows.Forms;
 using RALNEREL.NMP.Model;
-using RALNEREL.NMP.Services;
 
 namespace RALNEREL.NMP.UI.Forms
 {
@@ -43,16 +42,7 @@ namespace RALNEREL.NMP.UI.Forms
       // The stored index is zero-based, and the system number shown to the user starts at 1.
       lblNumber.Text = (_WasteHandlingSystemId + 1).ToString();
 
-      StackFacility stackFacility = new StackFacility();
-
-      // On edit the existing entry is read by index. The new, empty object is used only when
-      // adding.
-      if (_IsAdd == false)
-      {
-        stackFacility = _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems[_WasteHandlingSystemId] as StackFacility;
-      }
-
-      PopulateFieldsFromStackFacility(stackFacility);
+      PopulateFieldsFromStackFacility(GetWasteHandlingSystem<StackFacility>());
     }
 
     /// <summary>
@@ -70,23 +60,8 @@ namespace RALNEREL.NMP.UI.Forms
       {
         returnResult = true;
 
-        // Gather information from the Form.
-        StackFacility stackFacility = GetStackFacilityInfoFromFields();
-
-        // Add the WasteHandlingSystem to _FarmPlan.
-        if (_IsAdd)
-        {
-          _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems.Add(stackFacility);
-        }
-        else
-        {
-          _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems[_WasteHandlingSystemId] = stackFacility;
-        }
-
-        _MenuForm.SaveFile(isSaveAs);
-
-        // Notify the previous form that the save has occurred.
-        OnWasteHandlingSystemSavedEvent(new WasteHandlingSystemSavedEventArgs(_WasteHandlingSystemType));
+        // Gather information from the Form and add it to _FarmPlan.
+        SaveWasteHandlingSystem(GetStackFacilityInfoFromFields(), isSaveAs);
       }
 
       return returnResult;
@@ -132,15 +107,7 @@ namespace RALNEREL.NMP.UI.Forms
 
       chkIsAreaInspected.Checked = stackFacility.IsAreaInspected;
 
-      // Populate the wasteHandlerTypeName.
-      OperationStatus operationStatus = new OperationStatus();
-
-      lblWasteHandlingSystemTypeName.Text = BusinessServices.GetWasteHandlingSystemNameByType(ref operationStatus, _WasteHandlingSystemType, _MenuForm._FarmPlan.FarmPlanType);
-
-      if (operationStatus.HasErrors)
-      {
-        MessageBox.Show(operationStatus.Messages[0]);
-      }
+      lblWasteHandlingSystemTypeName.Text = GetWasteHandlingSystemTypeName();
 
       _Notes = stackFacility.Notes;
     }
@@ -149,22 +116,7 @@ namespace RALNEREL.NMP.UI.Forms
     #region Notes
     private void btnNotes_Click(object sender, EventArgs eventArgs)
     {
-      try
-      {
-        NotesForm notesForm = new NotesForm(this._Notes);
-        // Notes change only when the dialog returns OK. They are kept in memory and are saved only
-        // with the form.
-        DialogResult dlgResult = notesForm.ShowDialog();
-
-        if (dlgResult == DialogResult.OK)
-        {
-          this._Notes = notesForm.Notes;
-        }
-      }
-      catch (Exception e)
-      {
-        MessageBox.Show(e.Message);
-      }
+      _Notes = EditNotes(_Notes);
     }
     #endregion
 
@@ -172,21 +124,7 @@ namespace RALNEREL.NMP.UI.Forms
     private void rbAllSurfaceWaterIsDiverted_Validating(object sender, CancelEventArgs e)
     {
       // One of the two diversion options must be chosen, and surface water must be diverted.
-      if (rbAllSurfaceWaterIsDiverted.Checked == false
-        && rbSurfaceWaterIsNotDiverted.Checked == false)
-      {
-        this.StackFacilityErrorProvider.SetError(rbAllSurfaceWaterIsDiverted, Messages.ValidateSurfaceWater);
-        e.Cancel = true;
-      }
-      else if (rbSurfaceWaterIsNotDiverted.Checked)
-      {
-        this.StackFacilityErrorProvider.SetError(rbAllSurfaceWaterIsDiverted, Messages.WarningDivert);
-        e.Cancel = true;
-      }
-      else
-      {
-        this.StackFacilityErrorProvider.SetError(rbAllSurfaceWaterIsDiverted, "");
-      }
+      ValidateSurfaceWaterIsDiverted(this.StackFacilityErrorProvider, rbAllSurfaceWaterIsDiverted, rbSurfaceWaterIsNotDiverted, true, e);
     }
 
     private void chkIsAreaInspected_Validating(object sender, CancelEventArgs e)

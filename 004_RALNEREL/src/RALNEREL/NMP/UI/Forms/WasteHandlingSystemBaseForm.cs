@@ -1,4 +1,8 @@
+using System;
+using System.ComponentModel;
+using System.Windows.Forms;
 using RALNEREL.NMP.Model;
+using RALNEREL.NMP.Services;
 
 namespace RALNEREL.NMP.UI.Forms
 {
@@ -34,6 +38,110 @@ namespace RALNEREL.NMP.UI.Forms
             if (WasteHandlingSystemSaved != null)
             {
                 WasteHandlingSystemSaved(this, e);
+            }
+        }
+
+        /// <summary>
+        /// On edit, the existing entry read by index; when adding, a new, empty T.
+        /// </summary>
+        protected T GetWasteHandlingSystem<T>() where T : WasteHandlingSystemBase, new()
+        {
+            if (_IsAdd)
+            {
+                return new T();
+            }
+
+            return _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems[_WasteHandlingSystemId] as T;
+        }
+
+        /// <summary>
+        /// The name of the system's type, for the form's type label.
+        /// </summary>
+        protected string GetWasteHandlingSystemTypeName()
+        {
+            OperationStatus operationStatus = new OperationStatus();
+
+            string name = BusinessServices.GetWasteHandlingSystemNameByType(ref operationStatus, _WasteHandlingSystemType, _MenuForm._FarmPlan.FarmPlanType);
+
+            if (operationStatus.HasErrors)
+            {
+                MessageBox.Show(operationStatus.Messages[0]);
+            }
+
+            return name;
+        }
+
+        /// <summary>
+        /// Adds the system to _FarmPlan (or replaces the entry at its index on edit), saves the file
+        /// and notifies the previous form that the save has occurred.
+        /// </summary>
+        protected void SaveWasteHandlingSystem(WasteHandlingSystemBase wasteHandlingSystem, bool isSaveAs)
+        {
+            if (_IsAdd)
+            {
+                _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems.Add(wasteHandlingSystem);
+            }
+            else
+            {
+                _MenuForm._FarmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems[_WasteHandlingSystemId] = wasteHandlingSystem;
+            }
+
+            _MenuForm.SaveFile(isSaveAs);
+
+            OnWasteHandlingSystemSavedEvent(new WasteHandlingSystemSavedEventArgs(_WasteHandlingSystemType));
+        }
+
+        /// <summary>
+        /// Shows the notes in a NotesForm. Notes change only when the dialog returns OK; they are
+        /// kept in memory and are saved only with the form.
+        /// </summary>
+        /// <returns>The edited notes, or the given notes if they did not change</returns>
+        protected string EditNotes(string notes)
+        {
+            try
+            {
+                NotesForm notesForm = new NotesForm(notes);
+
+                if (notesForm.ShowDialog() == DialogResult.OK)
+                {
+                    return notesForm.Notes;
+                }
+            }
+            catch (Exception e)
+            {
+                MessageBox.Show(e.Message);
+            }
+
+            return notes;
+        }
+
+        /// <summary>
+        /// Validates the surface water question: one of its two options must be chosen and, if
+        /// mustBeDiverted, all surface water must be diverted. The error is shown at the first option.
+        /// </summary>
+        protected void ValidateSurfaceWaterIsDiverted(ErrorProvider errorProvider
+            , RadioButton rbAllSurfaceWaterIsDiverted
+            , RadioButton rbSurfaceWaterIsNotDiverted
+            , bool mustBeDiverted
+            , CancelEventArgs e)
+        {
+            string error = "";
+
+            if (rbAllSurfaceWaterIsDiverted.Checked == false
+                && rbSurfaceWaterIsNotDiverted.Checked == false)
+            {
+                error = Messages.ValidateSurfaceWater;
+            }
+            else if (mustBeDiverted && rbSurfaceWaterIsNotDiverted.Checked)
+            {
+                error = Messages.WarningDivert;
+            }
+
+            errorProvider.SetError(rbAllSurfaceWaterIsDiverted, error);
+
+            if (error != "")
+            {
+                e.Cancel = true;
             }
         }
     }
