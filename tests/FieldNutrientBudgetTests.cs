@@ -7,6 +7,7 @@ using RALNEREL.NMP.Model;
 using RALNEREL.NMP.Services;
 using RALNEREL.NMP.UI.Forms;
 using Xunit;
+using static RALNEREL.NMP.Tests.UiTestSupport;
 
 namespace RALNEREL.NMP.Tests
 {
@@ -18,21 +19,6 @@ namespace RALNEREL.NMP.Tests
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         private const string FarmTitle = "Pine Ridge";
 
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
-
-        private static object Call(object owner, string name, params object[] arguments)
-        {
-            return owner.GetType().GetMethod(name, Private).Invoke(owner, arguments);
-        }
-
-        private static void Click(object owner, string handler)
-        {
-            Call(owner, handler, null, EventArgs.Empty);
-        }
-
         /// <summary>
         /// A swine plan whose manure analysis and storage-loss figures have lagoon liquid (and, for
         /// the rate units, slurry and separated solids), saved under its farm name, opened as the
@@ -41,11 +27,6 @@ namespace RALNEREL.NMP.Tests
         /// </summary>
         private static MenuForm OpenFieldsSummary()
         {
-            foreach (FieldInfo page in typeof(MenuForm).GetFields(BindingFlags.NonPublic | BindingFlags.Static))
-            {
-                page.SetValue(null, null);
-            }
-
             FarmPlan farmPlan = new FarmPlan();
             farmPlan.FarmPlanType = FarmPlan.FarmPlanTypeEnum.Swine;
             farmPlan.AnimalTypeInfos.Add(new SwineInfo());
@@ -62,8 +43,7 @@ namespace RALNEREL.NMP.Tests
             farmPlan.NutrientAfterStorageLossesBase = losses;
             DataServices.SaveFarmPlan(farmPlan);
 
-            MenuForm menuForm = new MenuForm();
-            menuForm.Show();
+            MenuForm menuForm = NewMenuForm();
             Call(menuForm, "LoadSwineFarmPlanAndShowFarmPlanInfoForm", FarmTitle + ".xml", false);
             Click(menuForm, "FieldsSummaryToolStripMenuItem_Click");
             return menuForm;
@@ -74,21 +54,6 @@ namespace RALNEREL.NMP.Tests
             npk.Nitrogen = nitrogen;
             npk.P2O5 = p2o5;
             npk.K2O = k2o;
-        }
-
-        /// <summary>
-        /// Closes without the save question that a plan with a farm name brings up. Mono validates
-        /// the open pages when a form closes and stays open if one is invalid, so the pages go
-        /// first.
-        /// </summary>
-        private static void Close(MenuForm menuForm)
-        {
-            foreach (Form page in menuForm.MdiChildren)
-            {
-                page.Dispose();
-            }
-            typeof(MenuForm).GetField("_FarmPlan", Private).SetValue(menuForm, null);
-            menuForm.Close();
         }
 
         private static FarmFieldNutrientBudgetForm AddNewField(MenuForm menuForm)

@@ -1,10 +1,9 @@
-using System;
-using System.Reflection;
 using System.Windows.Forms;
 using RALNEREL.NMP.Model;
 using RALNEREL.NMP.Services;
 using RALNEREL.NMP.UI.Forms;
 using Xunit;
+using static RALNEREL.NMP.Tests.UiTestSupport;
 
 namespace RALNEREL.NMP.Tests
 {
@@ -14,23 +13,6 @@ namespace RALNEREL.NMP.Tests
     /// </summary>
     public class NutrientProductionTests : IClassFixture<TestEnvironment>
     {
-        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
-
-        private static object Call(object owner, string name, params object[] arguments)
-        {
-            return owner.GetType().GetMethod(name, Private | BindingFlags.Public).Invoke(owner, arguments);
-        }
-
-        private static void Click(object page, string handler)
-        {
-            Call(page, handler, null, EventArgs.Empty);
-        }
-
         /// <summary>
         /// MenuForm as Program.Main makes it (its page cache is static: cleared first), a new plan
         /// from the File menu with a stirred one-cell lagoon, saved once so that the pages' saves
@@ -38,13 +20,7 @@ namespace RALNEREL.NMP.Tests
         /// </summary>
         private static MenuForm NewPlan(string newPlanMenuItemHandler)
         {
-            foreach (FieldInfo page in typeof(MenuForm).GetFields(BindingFlags.NonPublic | BindingFlags.Static))
-            {
-                page.SetValue(null, null);
-            }
-
-            MenuForm menuForm = new MenuForm();
-            menuForm.Show();
+            MenuForm menuForm = NewMenuForm();
             Click(menuForm, newPlanMenuItemHandler);
             FarmPlan farmPlan = Field<FarmPlan>(menuForm, "_FarmPlan");
             farmPlan.FarmInfo.FarmTitle = "Pine Hill";
@@ -54,15 +30,6 @@ namespace RALNEREL.NMP.Tests
             farmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems.Add(lagoon);
             BusinessServices.SaveFarmPlan(farmPlan, "");
             return menuForm;
-        }
-
-        /// <summary>
-        /// Closes without the save question that a plan with a farm name brings up.
-        /// </summary>
-        private static void Close(MenuForm menuForm)
-        {
-            typeof(MenuForm).GetField("_FarmPlan", Private).SetValue(menuForm, null);
-            menuForm.Close();
         }
 
         [Fact]

@@ -1,11 +1,11 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using RALNEREL.NMP.Data;
 using RALNEREL.NMP.Model;
 using RALNEREL.NMP.UI.Forms;
 using Xunit;
+using static RALNEREL.NMP.Tests.UiTestSupport;
 
 namespace RALNEREL.NMP.Tests
 {
@@ -14,18 +14,6 @@ namespace RALNEREL.NMP.Tests
     /// </summary>
     public class PlanPagesTests : IClassFixture<TestEnvironment>
     {
-        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
-
-        private static void Call(object owner, string name, params object[] arguments)
-        {
-            owner.GetType().GetMethod(name, Private).Invoke(owner, arguments);
-        }
-
         /// <summary>
         /// The menu form as Program.Main makes it (its page cache is static: cleared first), with a
         /// new poultry plan made as File > New > Poultry makes it. The plan counts as saved before,
@@ -33,28 +21,13 @@ namespace RALNEREL.NMP.Tests
         /// </summary>
         private static MenuForm ShowMenuFormWithNewPlan(string farmTitle, FarmManureTypeEnum farmManureType)
         {
-            foreach (FieldInfo page in typeof(MenuForm).GetFields(BindingFlags.NonPublic | BindingFlags.Static))
-            {
-                page.SetValue(null, null);
-            }
-
-            MenuForm menuForm = new MenuForm();
-            menuForm.Show();
+            MenuForm menuForm = NewMenuForm();
             Call(menuForm, "CreatePoultryFarmPlanObject");
             FarmPlan farmPlan = Field<FarmPlan>(menuForm, "_FarmPlan");
             farmPlan.FarmInfo.FarmTitle = farmTitle;
             farmPlan.FarmInfo.FarmManureType = farmManureType;
             farmPlan.IsSaved = true;
             return menuForm;
-        }
-
-        /// <summary>
-        /// Closes without the save question that a plan with a farm name brings up.
-        /// </summary>
-        private static void Close(MenuForm menuForm)
-        {
-            typeof(MenuForm).GetField("_FarmPlan", Private).SetValue(menuForm, null);
-            menuForm.Close();
         }
 
         private static T ShowPage<T>(MenuForm menuForm, string menuItemClickHandler)

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using RALNEREL.NMP.Model;
 using RALNEREL.NMP.UI.Forms;
 using Xunit;
+using static RALNEREL.NMP.Tests.UiTestSupport;
 
 namespace RALNEREL.NMP.Tests
 {
@@ -47,26 +48,11 @@ namespace RALNEREL.NMP.Tests
         /// </summary>
         private static MenuForm ShowReportPage(FarmPlan farmPlan)
         {
-            foreach (FieldInfo page in typeof(MenuForm).GetFields(BindingFlags.NonPublic | BindingFlags.Static))
-            {
-                page.SetValue(null, null);
-            }
-
-            MenuForm menuForm = new MenuForm();
-            menuForm.Show();
+            MenuForm menuForm = NewMenuForm();
             typeof(MenuForm).GetField("_FarmPlan", Private).SetValue(menuForm, farmPlan);
-            typeof(MenuForm).GetMethod("GenerateReportToolStripMenuItem_Click", Private).Invoke(menuForm, new object[] { null, EventArgs.Empty });
+            Click(menuForm, "GenerateReportToolStripMenuItem_Click");
             Assert.IsType<GenerateReportForm>(menuForm.ActiveMdiChild);
             return menuForm;
-        }
-
-        /// <summary>
-        /// Closes without the save question that a plan with a farm name brings up.
-        /// </summary>
-        private static void Close(MenuForm menuForm)
-        {
-            typeof(MenuForm).GetField("_FarmPlan", Private).SetValue(menuForm, null);
-            menuForm.Close();
         }
 
         [Fact]
@@ -80,9 +66,9 @@ namespace RALNEREL.NMP.Tests
             {
                 GenerateReportForm page = (GenerateReportForm)menuForm.ActiveMdiChild;
                 string reportFilePath = _Environment.Home + @"\Pine Hill report.doc";
-                ((TextBox)typeof(GenerateReportForm).GetField("txtReportFilePath", Private).GetValue(page)).Text = reportFilePath;
+                Field<TextBox>(page, "txtReportFilePath").Text = reportFilePath;
 
-                typeof(GenerateReportForm).GetMethod("btnGenerate_Click", Private).Invoke(page, new object[] { null, EventArgs.Empty });
+                Click(page, "btnGenerate_Click");
 
                 Assert.Equal(reportFilePath, farmPlan.FarmPlanReportDocumentFilePath);
                 Assert.Contains("Pine Hill", File.ReadAllText(Path.Combine(_Environment.Home, "Pine Hill report.doc")));

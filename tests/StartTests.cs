@@ -1,10 +1,10 @@
 using System.IO;
-using System.Reflection;
 using System.Windows.Forms;
 using RALNEREL.NMP.Data;
 using RALNEREL.NMP.Model;
 using RALNEREL.NMP.UI.Forms;
 using Xunit;
+using static RALNEREL.NMP.Tests.UiTestSupport;
 
 namespace RALNEREL.NMP.Tests
 {
@@ -13,43 +13,6 @@ namespace RALNEREL.NMP.Tests
     /// </summary>
     public class StartTests : IClassFixture<TestEnvironment>
     {
-        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        private static T Field<T>(object owner, string name)
-        {
-            return (T)owner.GetType().GetField(name, Private).GetValue(owner);
-        }
-
-        private static void Call(object owner, string name, params object[] arguments)
-        {
-            owner.GetType().GetMethod(name, Private).Invoke(owner, arguments);
-        }
-
-        /// <summary>
-        /// MenuForm as Program.Main makes it, shown, with the home page up; its page cache is
-        /// static, so it is cleared first.
-        /// </summary>
-        private static MenuForm ShowMenuForm()
-        {
-            foreach (FieldInfo page in typeof(MenuForm).GetFields(BindingFlags.NonPublic | BindingFlags.Static))
-            {
-                page.SetValue(null, null);
-            }
-
-            MenuForm menuForm = new MenuForm();
-            menuForm.Show();
-            return menuForm;
-        }
-
-        /// <summary>
-        /// Closes without the save question that a plan with a farm name brings up.
-        /// </summary>
-        private static void Close(MenuForm menuForm)
-        {
-            typeof(MenuForm).GetField("_FarmPlan", Private).SetValue(menuForm, null);
-            menuForm.Close();
-        }
-
         private static FarmPlanForm NewPoultryPlanFromHomePage(MenuForm menuForm)
         {
             MainForm mainForm = Assert.IsType<MainForm>(menuForm.ActiveMdiChild);
@@ -64,7 +27,7 @@ namespace RALNEREL.NMP.Tests
             // process started with
             string farmName = "Briar Patch " + System.Guid.NewGuid().ToString("N").Substring(0, 8);
             string planFile = DataServices.GetFarmPlanFilePath(FarmPlan.FarmPlanTypeEnum.Poultry) + @"\" + farmName + ".xml";
-            MenuForm menuForm = ShowMenuForm();
+            MenuForm menuForm = NewMenuForm();
             try
             {
                 FarmPlanForm farmPlanForm = NewPoultryPlanFromHomePage(menuForm);
@@ -97,7 +60,7 @@ namespace RALNEREL.NMP.Tests
         [Fact]
         public void FarmPlanFormWithoutFarmNameIsNotValid()
         {
-            MenuForm menuForm = ShowMenuForm();
+            MenuForm menuForm = NewMenuForm();
             try
             {
                 FarmPlanForm farmPlanForm = NewPoultryPlanFromHomePage(menuForm);
@@ -119,7 +82,7 @@ namespace RALNEREL.NMP.Tests
         [Fact]
         public void FarmPlanFormChecksManureTypeCoordinatesEmailAndPhone()
         {
-            MenuForm menuForm = ShowMenuForm();
+            MenuForm menuForm = NewMenuForm();
             try
             {
                 FarmPlanForm farmPlanForm = NewPoultryPlanFromHomePage(menuForm);

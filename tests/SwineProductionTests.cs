@@ -1,10 +1,10 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using RALNEREL.NMP.Model;
 using RALNEREL.NMP.Services;
 using RALNEREL.NMP.UI.Forms;
 using Xunit;
+using static RALNEREL.NMP.Tests.UiTestSupport;
 
 namespace RALNEREL.NMP.Tests
 {
@@ -13,26 +13,6 @@ namespace RALNEREL.NMP.Tests
     /// </summary>
     public class SwineProductionTests : IClassFixture<TestEnvironment>
     {
-        private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
-
-        /// <summary>
-        /// Reads a control field; the history page's controls are declared on the dairy page.
-        /// </summary>
-        private static T Field<T>(object owner, string name)
-        {
-            Type type = owner.GetType();
-            while (type.GetField(name, Private) == null)
-            {
-                type = type.BaseType;
-            }
-            return (T)type.GetField(name, Private).GetValue(owner);
-        }
-
-        private static object Call(object owner, string name, params object[] arguments)
-        {
-            return owner.GetType().GetMethod(name, Private).Invoke(owner, arguments);
-        }
-
         /// <summary>
         /// MenuForm as Program.Main makes it (its page cache is static: cleared first), a new swine
         /// plan by the menu's path, with the lagoon that the estimations page asks for, saved once
@@ -40,13 +20,7 @@ namespace RALNEREL.NMP.Tests
         /// </summary>
         private static MenuForm NewSwinePlan()
         {
-            foreach (FieldInfo page in typeof(MenuForm).GetFields(BindingFlags.NonPublic | BindingFlags.Static))
-            {
-                page.SetValue(null, null);
-            }
-
-            MenuForm menuForm = new MenuForm();
-            menuForm.Show();
+            MenuForm menuForm = NewMenuForm();
             Call(menuForm, "NewSwineFarmPlanToolStripMenuItem_Click", null, EventArgs.Empty);
             FarmPlan farmPlan = Field<FarmPlan>(menuForm, "_FarmPlan");
             farmPlan.FarmInfo.FarmTitle = "Hog Creek";
@@ -63,15 +37,6 @@ namespace RALNEREL.NMP.Tests
             FarmPlan farmPlan = BusinessServices.GetFarmPlan(FarmPlan.FarmPlanTypeEnum.Swine, "Hog Creek.xml", false, ref status);
             Assert.False(status.HasErrors);
             return farmPlan;
-        }
-
-        /// <summary>
-        /// Closes without the save question that a plan with a farm name brings up.
-        /// </summary>
-        private static void Close(MenuForm menuForm)
-        {
-            typeof(MenuForm).GetField("_FarmPlan", Private).SetValue(menuForm, null);
-            menuForm.Close();
         }
 
         [Fact]

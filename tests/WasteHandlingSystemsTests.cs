@@ -1,52 +1,29 @@
 using System;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using RALNEREL.NMP.Data;
 using RALNEREL.NMP.Model;
 using RALNEREL.NMP.UI.Forms;
 using Xunit;
+using static RALNEREL.NMP.Tests.UiTestSupport;
 
 namespace RALNEREL.NMP.Tests
 {
     public class WasteHandlingSystemsTests : IClassFixture<TestEnvironment>
     {
-        private const BindingFlags Members = BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-
-        private static object Call(object target, string name, params object[] args)
-        {
-            return target.GetType().GetMethod(name, Members).Invoke(target, args);
-        }
-
-        private static T Get<T>(object target, string name)
-        {
-            return (T)target.GetType().GetField(name, Members).GetValue(target);
-        }
-
         /// <summary>
         /// A new dairy plan with a farm name, saved once (so later saves need no file dialog), and
         /// the waste handling systems page shown by the menu form.
         /// </summary>
         private static WasteHandlingSystemsForm ShowPage(out MenuForm menuForm, out FarmPlan farmPlan)
         {
-            // The menu form caches its pages in static fields; a test starts without them.
-            foreach (FieldInfo field in typeof(MenuForm).GetFields(BindingFlags.Static | BindingFlags.NonPublic))
-            {
-                if (typeof(Form).IsAssignableFrom(field.FieldType))
-                {
-                    field.SetValue(null, null);
-                }
-            }
-
-            menuForm = new MenuForm();
-            menuForm.Show();
+            menuForm = NewMenuForm();
             Call(menuForm, "CreateDairyFarmPlanObject");
-            farmPlan = Get<FarmPlan>(menuForm, "_FarmPlan");
+            farmPlan = Field<FarmPlan>(menuForm, "_FarmPlan");
             farmPlan.FarmInfo.FarmTitle = "Oak Hill";
             DataServices.SaveFarmPlan(farmPlan);
 
             Call(menuForm, "ShowWasteHandlingSystemForm");
-            Application.DoEvents();
             return (WasteHandlingSystemsForm)Call(menuForm, "GetWasteHandlingSystemsFormInstance");
         }
 
@@ -56,7 +33,7 @@ namespace RALNEREL.NMP.Tests
         /// </summary>
         private static WasteHandlingSystemBaseForm Add(WasteHandlingSystemsForm page, WasteHandlingSystemTypeEnum type)
         {
-            ComboBox combo = Get<ComboBox>(page, "cboAddWasteHandlingSystem");
+            ComboBox combo = Field<ComboBox>(page, "cboAddWasteHandlingSystem");
             combo.SelectedItem = combo.Items.Cast<SimpleListItem>().Single(item => item.Value == type.ToString());
             Call(page, "cboAddWasteHandlingSystem_SelectionChangeCommitted", combo, EventArgs.Empty);
             return (WasteHandlingSystemBaseForm)page.SubPanelForm;
@@ -78,52 +55,58 @@ namespace RALNEREL.NMP.Tests
             MenuForm menuForm;
             FarmPlan farmPlan;
             WasteHandlingSystemsForm page = ShowPage(out menuForm, out farmPlan);
+            try
+            {
+                // A waste storage pond hides the stop pumping level, so the max fill level alone
+                // does not block the save.
+                var pond = (LagoonForm)Add(page, WasteHandlingSystemTypeEnum.WasteStoragePond);
+                Field<TextBox>(pond, "txtLinerDescription").Text = "Concrete walls";
+                Field<DecimalTextBox>(pond, "dtxtMaxOperatingFillLevel").Text = "2";
+                Field<RadioButton>(pond, "rbInspectedMonthlyForLeaks").Checked = true;
+                Save(pond);
 
-            // A waste storage pond hides the stop pumping level, so the max fill level alone
-            // does not block the save.
-            var pond = (LagoonForm)Add(page, WasteHandlingSystemTypeEnum.WasteStoragePond);
-            Get<TextBox>(pond, "txtLinerDescription").Text = "Concrete walls";
-            Get<DecimalTextBox>(pond, "dtxtMaxOperatingFillLevel").Text = "2";
-            Get<RadioButton>(pond, "rbInspectedMonthlyForLeaks").Checked = true;
-            Save(pond);
+                var stack = (StackFacilityForm)Add(page, WasteHandlingSystemTypeEnum.ManureAndBeddingHeldInCoveredStructure);
+                Assert.Equal("2", Field<Label>(stack, "lblNumber").Text);
+                Assert.Equal("Manure and Bedding Held in Covered Structure", Field<Label>(stack, "lblWasteHandlingSystemTypeName").Text);
+                Field<TextBox>(stack, "txtFacilityDescription").Text = "Roofed shed";
+                Field<TextBox>(stack, "txtFacilityCapacity").Text = "90 days";
+                Field<RadioButton>(stack, "rbAllSurfaceWaterIsDiverted").Checked = true;
+                Field<CheckBox>(stack, "chkIsAreaInspected").Checked = true;
+                Save(stack);
 
-            var stack = (StackFacilityForm)Add(page, WasteHandlingSystemTypeEnum.ManureAndBeddingHeldInCoveredStructure);
-            Assert.Equal("2", Get<Label>(stack, "lblNumber").Text);
-            Assert.Equal("Manure and Bedding Held in Covered Structure", Get<Label>(stack, "lblWasteHandlingSystemTypeName").Text);
-            Get<TextBox>(stack, "txtFacilityDescription").Text = "Roofed shed";
-            Get<TextBox>(stack, "txtFacilityCapacity").Text = "90 days";
-            Get<RadioButton>(stack, "rbAllSurfaceWaterIsDiverted").Checked = true;
-            Get<CheckBox>(stack, "chkIsAreaInspected").Checked = true;
-            Save(stack);
+                Save(Add(page, WasteHandlingSystemTypeEnum.ManureScrapedFromBarnOrCoveredLotDailyHaul));
 
-            Save(Add(page, WasteHandlingSystemTypeEnum.ManureScrapedFromBarnOrCoveredLotDailyHaul));
+                var openLot = (OpenLotForm)Add(page, WasteHandlingSystemTypeEnum.AccumulatedManureScrapedFromOpenLotOrCorral);
+                Field<RadioButton>(openLot, "rbAllSurfaceWaterIsDiverted").Checked = true;
+                Field<RadioButton>(openLot, "rbRunoffEntersSurfaceWater").Checked = true;
+                Field<TextBox>(openLot, "txtFrequencyWasteRemoval").Text = "Weekly";
+                Save(openLot);
 
-            var openLot = (OpenLotForm)Add(page, WasteHandlingSystemTypeEnum.AccumulatedManureScrapedFromOpenLotOrCorral);
-            Get<RadioButton>(openLot, "rbAllSurfaceWaterIsDiverted").Checked = true;
-            Get<RadioButton>(openLot, "rbRunoffEntersSurfaceWater").Checked = true;
-            Get<TextBox>(openLot, "txtFrequencyWasteRemoval").Text = "Weekly";
-            Save(openLot);
+                var expected = new[] {
+                    "WasteStoragePond",
+                    "ManureAndBeddingHeldInCoveredStructure",
+                    "ManureScrapedFromBarnOrCoveredLotDailyHaul",
+                    "AccumulatedManureScrapedFromOpenLotOrCorral" };
+                DataGridView grid = Field<DataGridView>(page, "dgvWasteHandlingSystem");
+                FarmPlan saved = DataServices.GetFarmPlan(FarmPlan.FarmPlanTypeEnum.Dairy, "Oak Hill.xml", false);
+                Assert.Equal(expected, farmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems.Select(system => system.WasteHandlingSystemType.ToString()));
+                Assert.Equal(expected, grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[1].Value.ToString()));
+                Assert.Equal(expected, saved.WasteHandlingSystemsAndNotes.WasteHandlingSystems.Select(system => system.WasteHandlingSystemType.ToString()));
 
-            var expected = new[] {
-                "WasteStoragePond",
-                "ManureAndBeddingHeldInCoveredStructure",
-                "ManureScrapedFromBarnOrCoveredLotDailyHaul",
-                "AccumulatedManureScrapedFromOpenLotOrCorral" };
-            DataGridView grid = Get<DataGridView>(page, "dgvWasteHandlingSystem");
-            FarmPlan saved = DataServices.GetFarmPlan(FarmPlan.FarmPlanTypeEnum.Dairy, "Oak Hill.xml", false);
-            Assert.Equal(expected, farmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems.Select(system => system.WasteHandlingSystemType.ToString()));
-            Assert.Equal(expected, grid.Rows.Cast<DataGridViewRow>().Select(row => row.Cells[1].Value.ToString()));
-            Assert.Equal(expected, saved.WasteHandlingSystemsAndNotes.WasteHandlingSystems.Select(system => system.WasteHandlingSystemType.ToString()));
-
-            var systems = saved.WasteHandlingSystemsAndNotes.WasteHandlingSystems;
-            Assert.Equal(2, ((LiquidStorageWasteHandlingSystem)systems[0]).LiquidStorageDimensions.MaxOperatingFillLevel);
-            var savedStack = (StackFacility)systems[1];
-            Assert.Equal(new object[] { "Roofed shed", "90 days", true, true },
-                new object[] { savedStack.FacilityDescription, savedStack.FacilityCapacity, savedStack.IsAllSurfaceWaterDiverted, savedStack.IsAreaInspected });
-            Assert.Equal(typeof(WasteHandlingSystemBase), systems[2].GetType());
-            var savedOpenLot = (OpenLot)systems[3];
-            Assert.True(savedOpenLot.DoesRunoffEnterSurfaceWater);
-            Assert.Equal("Weekly", savedOpenLot.FrequencyWasteRemoval);
+                var systems = saved.WasteHandlingSystemsAndNotes.WasteHandlingSystems;
+                Assert.Equal(2, ((LiquidStorageWasteHandlingSystem)systems[0]).LiquidStorageDimensions.MaxOperatingFillLevel);
+                var savedStack = (StackFacility)systems[1];
+                Assert.Equal(new object[] { "Roofed shed", "90 days", true, true },
+                    new object[] { savedStack.FacilityDescription, savedStack.FacilityCapacity, savedStack.IsAllSurfaceWaterDiverted, savedStack.IsAreaInspected });
+                Assert.Equal(typeof(WasteHandlingSystemBase), systems[2].GetType());
+                var savedOpenLot = (OpenLot)systems[3];
+                Assert.True(savedOpenLot.DoesRunoffEnterSurfaceWater);
+                Assert.Equal("Weekly", savedOpenLot.FrequencyWasteRemoval);
+            }
+            finally
+            {
+                Close(menuForm);
+            }
         }
 
         [Fact]
@@ -132,23 +115,29 @@ namespace RALNEREL.NMP.Tests
             MenuForm menuForm;
             FarmPlan farmPlan;
             WasteHandlingSystemsForm page = ShowPage(out menuForm, out farmPlan);
+            try
+            {
+                // The page lists this system as soon as its form loads; it is left without Save.
+                Add(page, WasteHandlingSystemTypeEnum.ManureScrapedFromBarnOrCoveredLotDailyHaul);
 
-            // The page lists this system as soon as its form loads; it is left without Save.
-            Add(page, WasteHandlingSystemTypeEnum.ManureScrapedFromBarnOrCoveredLotDailyHaul);
+                var stack = (StackFacilityForm)Add(page, WasteHandlingSystemTypeEnum.ManureAndBeddingAfterComposting);
+                Field<TextBox>(stack, "txtFacilityDescription").Text = "Open bay";
+                Field<RadioButton>(stack, "rbAllSurfaceWaterIsDiverted").Checked = true;
+                Field<CheckBox>(stack, "chkIsAreaInspected").Checked = true;
+                Save(stack);
 
-            var stack = (StackFacilityForm)Add(page, WasteHandlingSystemTypeEnum.ManureAndBeddingAfterComposting);
-            Get<TextBox>(stack, "txtFacilityDescription").Text = "Open bay";
-            Get<RadioButton>(stack, "rbAllSurfaceWaterIsDiverted").Checked = true;
-            Get<CheckBox>(stack, "chkIsAreaInspected").Checked = true;
-            Save(stack);
+                Assert.Equal(WasteHandlingSystemTypeEnum.ManureScrapedFromBarnOrCoveredLotDailyHaul, farmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems[0].WasteHandlingSystemType);
 
-            Assert.Equal(WasteHandlingSystemTypeEnum.ManureScrapedFromBarnOrCoveredLotDailyHaul, farmPlan.WasteHandlingSystemsAndNotes.WasteHandlingSystems[0].WasteHandlingSystemType);
-
-            // Edit goes by grid row: row 2 opens the stack facility the plan holds at index 1.
-            DataGridView grid = Get<DataGridView>(page, "dgvWasteHandlingSystem");
-            Call(page, "dgvWasteHandlingSystems_CellContentClick", grid, new DataGridViewCellEventArgs(3, 1));
-            var edited = (StackFacilityForm)page.SubPanelForm;
-            Assert.Equal("Open bay", Get<TextBox>(edited, "txtFacilityDescription").Text);
+                // Edit goes by grid row: row 2 opens the stack facility the plan holds at index 1.
+                DataGridView grid = Field<DataGridView>(page, "dgvWasteHandlingSystem");
+                Call(page, "dgvWasteHandlingSystems_CellContentClick", grid, new DataGridViewCellEventArgs(3, 1));
+                var edited = (StackFacilityForm)page.SubPanelForm;
+                Assert.Equal("Open bay", Field<TextBox>(edited, "txtFacilityDescription").Text);
+            }
+            finally
+            {
+                Close(menuForm);
+            }
         }
 
         [Fact]
@@ -157,10 +146,10 @@ namespace RALNEREL.NMP.Tests
             var menuForm = new MenuForm();
             var passed = new LiquidStorageDimensions { MaxOperatingFillLevel = 1, StopPumpingLevel = 6 };
             var calculator = new RoundStorageVolumeCalculatorForm(passed, ref menuForm);
-            Get<DecimalTextBox>(calculator, "dtxtDiameter").Text = "100";
-            Get<DecimalTextBox>(calculator, "dtxtInsideSideSlope").Text = "2";
-            Get<DecimalTextBox>(calculator, "dtxtTotalDepth").Text = "10";
-            Assert.Equal("1", Get<DecimalTextBox>(calculator, "dtxtMaxOperatingFillLevel").Text);
+            Field<DecimalTextBox>(calculator, "dtxtDiameter").Text = "100";
+            Field<DecimalTextBox>(calculator, "dtxtInsideSideSlope").Text = "2";
+            Field<DecimalTextBox>(calculator, "dtxtTotalDepth").Text = "10";
+            Assert.Equal("1", Field<DecimalTextBox>(calculator, "dtxtMaxOperatingFillLevel").Text);
             Assert.True(calculator.ValidateChildren());
 
             Call(calculator, "btnCalculate_Click", null, EventArgs.Empty);
@@ -174,7 +163,7 @@ namespace RALNEREL.NMP.Tests
             Assert.Equal(14727.8208, result.NonPumpableVolume.InCubicFeet, 6); // (4536.4704 + 2827.44) / 2 · 4
             Assert.Equal(220216.64, result.PumpableVolume.InGallons, 2);       // · 7.481 gal/ft³
             Assert.Equal(8.109, result.PumpableVolume.InAcreInches, 3);        // / 27156 gal per acre-inch
-            Assert.Equal("29437", Get<Label>(calculator, "lblPumpableVolumeInCubicFeet").Text);
+            Assert.Equal("29437", Field<Label>(calculator, "lblPumpableVolumeInCubicFeet").Text);
             Assert.Equal(100, ((RoundStorageDimensions)result.RectangularRoundStorageDimensionsBase).Diameter);
             Assert.Equal(0, passed.TotalVolume.InCubicFeet);
         }
@@ -185,14 +174,14 @@ namespace RALNEREL.NMP.Tests
             var menuForm = new MenuForm();
             var passed = new LiquidStorageDimensions { MaxOperatingFillLevel = 1, StopPumpingLevel = 12 };
             var calculator = new RoundStorageVolumeCalculatorForm(passed, ref menuForm);
-            Get<DecimalTextBox>(calculator, "dtxtDiameter").Text = "100";
-            Get<DecimalTextBox>(calculator, "dtxtTotalDepth").Text = "10";
+            Field<DecimalTextBox>(calculator, "dtxtDiameter").Text = "100";
+            Field<DecimalTextBox>(calculator, "dtxtTotalDepth").Text = "10";
 
             // Calculate checks these rules first and, with an error, shows it instead of
             // calculating.
             Assert.False(calculator.ValidateChildren());
-            ErrorProvider errorProvider = Get<ErrorProvider>(calculator, "VolumeCalculatorErrorProvider");
-            Assert.Equal(Messages.ValidateStopLevel, errorProvider.GetError(Get<DecimalTextBox>(calculator, "dtxtStopPumpingLevel")));
+            ErrorProvider errorProvider = Field<ErrorProvider>(calculator, "VolumeCalculatorErrorProvider");
+            Assert.Equal(Messages.ValidateStopLevel, errorProvider.GetError(Field<DecimalTextBox>(calculator, "dtxtStopPumpingLevel")));
             Assert.Same(passed, calculator.LiquidStorageDimensions);
         }
     }
