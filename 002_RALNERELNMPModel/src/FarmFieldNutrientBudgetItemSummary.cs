@@ -137,6 +137,18 @@ namespace RALNEREL.NMP.Model
                     case ManureTypeUsedTypeEnum.Slurry:
                         result = "Slurry";
                         break;
+                    case ManureTypeUsedTypeEnum.SeparatedSolids:
+                        result = "Separated Solids";
+                        break;
+                    case ManureTypeUsedTypeEnum.ManureSolids:
+                        result = "Manure Solids";
+                        break;
+                    case ManureTypeUsedTypeEnum.CompostedMortality:
+                        result = "Composted Mortality";
+                        break;
+                    case ManureTypeUsedTypeEnum.OtherDryWaste:
+                        result = "Other Dry Waste";
+                        break;
                 }
                 return result;
             }

@@ -553,6 +553,7 @@ namespace RALNEREL.NMP.UI.Forms
             this.dgvAppilicationMethod.Size = new System.Drawing.Size(340, 260);
             this.dgvAppilicationMethod.TabIndex = 9;
             this.dgvAppilicationMethod.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvAppilicationMethod_CellContentClick);
+            this.dgvAppilicationMethod.Validating += new System.ComponentModel.CancelEventHandler(this.dgvNutrientAppilicationMethod_Validating);
             // 
             // RowNumberColumn
             // 
