@@ -68,20 +68,7 @@ namespace RALNEREL.NMP.UI.Forms
         /// <param name="e">event arguments</param>
         private void btnNotes_Click(object sender, EventArgs e)
         {
-            try
-            {
-                NotesForm notes = new NotesForm(this._Notes);
-                DialogResult dlgResult = notes.ShowDialog();
-
-                if (dlgResult == DialogResult.OK)
-                {
-                    this._Notes = notes.Notes;
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
+            _Notes = EditNotes(_Notes);
         }
 
         //

@@ -132,20 +132,7 @@ namespace RALNEREL.NMP.UI.Forms
         /// </summary>
         private void btnNotes_Click(object sender, System.EventArgs e)
         {
-            try
-            {
-                // Edits are kept in memory only. They reach the plan when the form is next
-                // validated and saved.
-                NotesForm notes = new NotesForm(this._Notes);
-                if (notes.ShowDialog() == DialogResult.OK)
-                {
-                    this._Notes = notes.Notes;
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
+            _Notes = EditNotes(_Notes);
         }
     }
 }

@@ -123,20 +123,7 @@ namespace RALNEREL.NMP.UI.Forms
 
         private void btnNotes_Click(object sender, EventArgs eventArgs)
         {
-            try
-            {
-                // Notes change only when the dialog returns OK; they reach the plan with the next
-                // save.
-                NotesForm notesForm = new NotesForm(_Notes);
-                if (notesForm.ShowDialog() == DialogResult.OK)
-                {
-                    _Notes = notesForm.Notes;
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
+            _Notes = EditNotes(_Notes);
         }
     }
 }

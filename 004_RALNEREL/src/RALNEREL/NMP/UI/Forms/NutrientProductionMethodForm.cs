@@ -102,18 +102,7 @@ namespace RALNEREL.NMP.UI.Forms
 
         private void btnNotes_Click(object sender, EventArgs e)
         {
-            try
-            {
-                NotesForm notesForm = new NotesForm(_Notes);
-                if (notesForm.ShowDialog() == DialogResult.OK)
-                {
-                    _Notes = notesForm.Notes;
-                }
-            }
-            catch (Exception ex)
-            {
-                MessageBox.Show(ex.Message);
-            }
+            _Notes = EditNotes(_Notes);
         }
 
         private void NutrientProductionMethod_Validating(object sender, CancelEventArgs e)

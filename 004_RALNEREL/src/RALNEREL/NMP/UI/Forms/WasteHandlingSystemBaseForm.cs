@@ -92,30 +92,6 @@ namespace RALNEREL.NMP.UI.Forms
         }
 
         /// <summary>
-        /// Shows the notes in a NotesForm. Notes change only when the dialog returns OK; they are
-        /// kept in memory and are saved only with the form.
-        /// </summary>
-        /// <returns>The edited notes, or the given notes if they did not change</returns>
-        protected string EditNotes(string notes)
-        {
-            try
-            {
-                NotesForm notesForm = new NotesForm(notes);
-
-                if (notesForm.ShowDialog() == DialogResult.OK)
-                {
-                    return notesForm.Notes;
-                }
-            }
-            catch (Exception e)
-            {
-                MessageBox.Show(e.Message);
-            }
-
-            return notes;
-        }
-
-        /// <summary>
         /// Validates the surface water question: one of its two options must be chosen and, if
         /// mustBeDiverted, all surface water must be diverted. The error is shown at the first option.
         /// </summary>
