@@ -149,6 +149,30 @@ namespace RALNEREL.NMP.Tests
         }
 
         [Fact]
+        public void QuitClosesTheProgramThoughAPageHoldsAValueItsCheckRefuses()
+        {
+            MenuForm menuForm = ShowMenuFormWithNewPlan("Mill Creek", FarmManureTypeEnum.DryFarmManure);
+            try
+            {
+                MortalityForm mortalityForm = ShowPage<MortalityForm>(menuForm, "MortalityToolStripMenuItem_Click");
+                Field<NumericTextBox>(mortalityForm, "txtBurialPitPercentage").Text = "50";
+                // With no farm title the close asks nothing.
+                Field<FarmPlan>(menuForm, "_FarmPlan").FarmInfo.FarmTitle = "";
+
+                menuForm.Close();
+
+                Assert.True(menuForm.IsDisposed);
+            }
+            finally
+            {
+                if (!menuForm.IsDisposed)
+                {
+                    Close(menuForm);
+                }
+            }
+        }
+
+        [Fact]
         public void EmergencyActionPlanIsSavedAndAWetManurePlanContinuesToItsClosurePlan()
         {
             MenuForm menuForm = ShowMenuFormWithNewPlan("Oak Bend", FarmManureTypeEnum.WetFarmManure);

@@ -598,6 +598,9 @@ namespace RALNEREL.NMP.UI.Forms
         private void MenuForm_FormClosing(object sender, FormClosingEventArgs e)
         {
             CloseMenuForm();
+            // Under mono the close first validates every page, and an invalid one has already
+            // cancelled it; the close goes on whatever the pages' checks say.
+            e.Cancel = false;
         }
 
         /// <summary>
