@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -18,6 +19,12 @@ namespace RALNEREL.NMP.Tests
     {
         private const BindingFlags Private = BindingFlags.NonPublic | BindingFlags.Instance;
         private const string FarmTitle = "Pine Ridge";
+        private readonly TestEnvironment _Environment;
+
+        public FieldNutrientBudgetTests(TestEnvironment environment)
+        {
+            _Environment = environment;
+        }
 
         /// <summary>
         /// A swine plan whose manure analysis and storage-loss figures have lagoon liquid (and, for
@@ -141,7 +148,22 @@ namespace RALNEREL.NMP.Tests
                 Assert.Equal(2.5, item.ActualApplicationRate);
                 Assert.Equal(Math.Round(pIndex, 1), item.PIndex);
                 FarmPlan saved = DataServices.GetFarmPlan(FarmPlan.FarmPlanTypeEnum.Swine, FarmTitle + ".xml", false);
-                Assert.Equal("North 40", Assert.Single(saved.FarmFieldNutrientBudgetItemsAndNotes.FarmFieldNutrientBudgetItems).FarmFieldName);
+                FarmFieldNutrientBudgetItem savedItem = Assert.Single(saved.FarmFieldNutrientBudgetItemsAndNotes.FarmFieldNutrientBudgetItems);
+                Assert.Equal("North 40", savedItem.FarmFieldName);
+                // The figures the page showed are saved, and the report's field block prints them.
+                Assert.Equal(new double[] { 3, 2, 125, -16, 80 }, new[] { savedItem.NitrogenBasedApplicationRate, savedItem.PhosphateBasedApplicationRate,
+                    savedItem.ActualAppliedNitrogenPhosphatePotassium.Nitrogen, savedItem.ActualBalanceNitrogenPhosphatePotassium.P2O5, savedItem.OrganicP });
+                Assert.Equal(-32, savedItem.NBasedBalanceNitrogenPhosphatePotassium.P2O5);
+                Assert.Equal(50, savedItem.PBasedBalanceNitrogenPhosphatePotassium.Nitrogen);
+                Environment.SetEnvironmentVariable("PROGRAMFILES", AppDomain.CurrentDomain.BaseDirectory);
+                string reportFilePath = Path.Combine(_Environment.Home, "North 40 report.doc");
+                Microsoft.Office.Interop.Word.Application wordApplication;
+                BusinessServices.GetReportWordDocument(saved, ref status, reportFilePath, out wordApplication);
+                string report = File.ReadAllText(reportFilePath);
+                Assert.Contains("Hydrologic soil group | C\n", report);
+                Assert.Contains("Rate unit | " + Messages.AcreInchPerAcre + "\n", report);
+                Assert.Contains("N-based application rate | 3\nP-based application rate | 2\n", report);
+                Assert.Contains("Actual applied | 125 |", report);
 
                 // Back on the summary: the grid lists the field, and the panel holds only the
                 // summary made now, with the 35 acres x 100 lbs N x 2.5 acre-inches applied.
@@ -160,6 +182,33 @@ namespace RALNEREL.NMP.Tests
                 Assert.Equal("3", Text(page, "lbltxtNBasedApplicationRate"));
                 Assert.Equal("-16", Text(page, "lblActualBalanceP2O5"));
                 Assert.Equal(category, Text(page, "lblPIndexCategory"));
+            }
+            finally
+            {
+                Close(menuForm);
+            }
+        }
+
+        [Fact]
+        public void DecimalBoxTakesOneDecimalPointAsItIsTyped()
+        {
+            MenuForm menuForm = OpenFieldsSummary();
+            try
+            {
+                DecimalTextBox txtFarmFieldSize = Field<DecimalTextBox>(AddNewField(menuForm), "txtFarmFieldSize");
+                MethodInfo wndProc = typeof(Control).GetMethod("WndProc", Private);
+                Action<char> type = key => wndProc.Invoke(txtFarmFieldSize, new object[] { Message.Create(txtFarmFieldSize.Handle, 0x0102 /* WM_CHAR */, (IntPtr)key, IntPtr.Zero) });
+
+                type('1');
+                type('.');
+                type('5');
+                Assert.Equal("1.5", txtFarmFieldSize.Text);
+                type('.');
+                Assert.Equal("1.5", txtFarmFieldSize.Text);
+                // A point typed over a selection that holds the old one replaces it.
+                txtFarmFieldSize.SelectAll();
+                type('.');
+                Assert.Equal(".", txtFarmFieldSize.Text);
             }
             finally
             {

@@ -265,12 +265,10 @@ namespace RALNEREL.NMP.Services
 
                 AddTable(document, range, null, new[] { "Nutrients", "N", "P2O5", "K2O" }, new List<string[]>
                 {
-                    ToNutrientRow(new[] { "Soil test" }, new NitrogenPhosphatePotassium { Nitrogen = item.SoilTestNitrogen, P2O5 = item.SoilTestPhosphate, K2O = item.SoilTestPotassium }),
+                    new[] { "Soil test", "", item.SoilTestPhosphate.ConvertToStringRoundToTwoDecimalPlaces(), item.SoilTestPotassium.ConvertToStringRoundToTwoDecimalPlaces() },
                     ToNutrientRow(new[] { "Crop nutrient needs" }, item.CropNutrientNeeds),
                     ToNutrientRow(new[] { "Commercial fertilizer used" }, item.CommercialFertilizerUsed),
-                    ToNutrientRow(new[] { "Nutrient needs for crop" }, item.NutrientNeedsforCrop),
                     ToNutrientRow(new[] { "Manure nutrient concentration" }, GetManureNutrientConcentrationBasedOnManureTypeUsed(manureAnalysis, item.ManureTypeUsedType, ref operationStatus)),
-                    ToNutrientRow(new[] { "Nutrient available to crop" }, item.NutrientAvailabletoCrop),
                     ToNutrientRow(new[] { "N-based applied" }, item.NBasedAppliedNitrogenPhosphatePotassium),
                     ToNutrientRow(new[] { "N-based balance" }, item.NBasedBalanceNitrogenPhosphatePotassium),
                     ToNutrientRow(new[] { "P-based applied" }, item.PBasedAppliedNitrogenPhosphatePotassium),

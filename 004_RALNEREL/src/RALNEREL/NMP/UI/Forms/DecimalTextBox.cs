@@ -10,7 +10,7 @@ namespace RALNEREL.NMP.UI.Forms
         protected override bool IsAccepted(char keyChar)
         {
             // One decimal point at the most.
-            return char.IsDigit(keyChar) || (keyChar == '.' && !Text.Replace(SelectedText, "").Contains("."));
+            return char.IsDigit(keyChar) || (keyChar == '.' && !Text.Remove(SelectionStart, SelectionLength).Contains("."));
         }
 
         protected override bool IsValidText(string text)

@@ -390,9 +390,9 @@ namespace RALNEREL.NMP.UI.Forms
         }
 
         /// <summary>
-        /// Builds a new item from the current control contents. Calculated outputs such as the N-
-        /// and P-based results are not read back here. PIndex is taken from the label, so it is
-        /// whatever was last shown.
+        /// Builds a new item from the current control contents. The calculated outputs, PIndex
+        /// among them, are read back from the labels that show them, so they are whatever was
+        /// last shown.
         /// </summary>
         private FarmFieldNutrientBudgetItem GetFarmFieldNutrientBudgetItemFromFormFields()
         {
@@ -404,6 +404,18 @@ namespace RALNEREL.NMP.UI.Forms
                 //
                 ActualApplicationRate = txtActualApplicationRate.ConvertToDouble(),
                 ApplicationMethodType = cboApplicationMethod.ConvertToEnum<ApplicationMethodTypeEnum>(),
+                ActualAppliedNitrogenPhosphatePotassium =
+                {
+                    K2O = lblActualAppliedK2O.ConvertToDouble(),
+                    Nitrogen = lblActualAppliedNitrogen.ConvertToDouble(),
+                    P2O5 = lblActualAppliedP2O5.ConvertToDouble()
+                },
+                ActualBalanceNitrogenPhosphatePotassium =
+                {
+                    K2O = lblActualBalanceK2O.ConvertToDouble(),
+                    Nitrogen = lblActualBalanceNitrogen.ConvertToDouble(),
+                    P2O5 = lblActualBalanceP2O5.ConvertToDouble()
+                },
                 ApplicationTimingDescription = txtApplicationTimingDescription.Text.Trim(),
                 CommercialFertilizerUsed =
                 {
@@ -420,6 +432,7 @@ namespace RALNEREL.NMP.UI.Forms
                 CurveNumberForRunoff = txtCurveNumberForRunoff.ConvertToDouble(),
                 FarmFieldName = txtFarmFieldName.Text.Trim(),
                 FarmFieldSize = txtFarmFieldSize.ConvertToDouble(),
+                FertilizerP = lbltxtPIndexFertilizerPhosphate.ConvertToDouble(),
                 FertilizerPMethodType = cboPIndexFertilizerPMethod.ConvertToEnum<FertilizerPMethodTypeEnum>(),
 
                 HasApplicationTiming = chkHasApplicationTiming.Checked ,
@@ -438,10 +451,39 @@ namespace RALNEREL.NMP.UI.Forms
                 IsAppliedInLessThan15MPHWinds = chkIsAppliedInLessThan15MPHWinds.Checked ,
                 IsAppliedOnlyWithinOneMonthOfMaxNutrientUptake = chkIsAppliedOnlyWithinOneMonthOfMaxNutrientUptake.Checked ,
 
+                HydrologicSoilGroupCode = lbltxtPIndexHydrologicSoilGroup.Text,
                 ManureTypeUsedType = cboManureTypeUsed.ConvertToEnum<ManureTypeUsedTypeEnum>(),
+                NBasedAppliedNitrogenPhosphatePotassium =
+                {
+                    K2O = lblNBasedAppliedK2O.ConvertToDouble(),
+                    Nitrogen = lblNBasedAppliedNitrogen.ConvertToDouble(),
+                    P2O5 = lblNBasedAppliedP2O5.ConvertToDouble()
+                },
+                NBasedBalanceNitrogenPhosphatePotassium =
+                {
+                    K2O = lblNBasedBalanceK2O.ConvertToDouble(),
+                    Nitrogen = lblNBasedBalanceNitrogen.ConvertToDouble(),
+                    P2O5 = lblNBasedBalanceP2O5.ConvertToDouble()
+                },
+                NitrogenBasedApplicationRate = lbltxtNBasedApplicationRate.ConvertToDouble(),
                 Notes = _Notes,
+                OrganicP = lbltxtPIndexOrganicPhosphate.ConvertToDouble(),
+                PBasedAppliedNitrogenPhosphatePotassium =
+                {
+                    K2O = lblPBasedAppliedK2O.ConvertToDouble(),
+                    Nitrogen = lblPBasedAppliedNitrogen.ConvertToDouble(),
+                    P2O5 = lblPBasedAppliedP2O5.ConvertToDouble()
+                },
+                PBasedBalanceNitrogenPhosphatePotassium =
+                {
+                    K2O = lblPBasedBalanceK2O.ConvertToDouble(),
+                    Nitrogen = lblPBasedBalanceNitrogen.ConvertToDouble(),
+                    P2O5 = lblPBasedBalanceP2O5.ConvertToDouble()
+                },
+                PhosphateBasedApplicationRate = lbltxtPBasedApplicationRate.ConvertToDouble(),
                 PIndex = lbltxtPIndex.ConvertToDouble(),
                 PlannedCrop = txtPlannedCrop.Text.Trim(),
+                RateUnit = label14.Text,
                 RealisticYieldExpectation = txtRealisticYieldExpectations.Text.Trim(),
                 ResidualNFromLegumesType = cboResidualNFromLegumes.ConvertToEnum<ResidualNFromLegumesTypeEnum>(),
                 SoilSeriesName = cboSoilSeries.SelectedValue.ToString(),
