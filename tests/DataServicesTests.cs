@@ -42,6 +42,12 @@ namespace RALNEREL.NMP.Tests
                 var analysis = (ManureAnalysisNitrogenPhosphatePotassiumRatiosHistorical)loaded.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase;
                 Assert.Equal(2.5, analysis.LagoonLiquid.Nitrogen);
             }
+
+            // a slash in the title names no subfolder of the plan or report
+            farmPlan.FarmInfo.FarmTitle = "Pine Hill 1/2";
+            DataServices.SaveFarmPlan(farmPlan);
+            Assert.Equal("Pine Hill 1/2", DataServices.GetFarmPlan(FarmPlan.FarmPlanTypeEnum.Poultry, "Pine Hill 12.xml", false).FarmInfo.FarmTitle);
+            Assert.EndsWith(@"\Pine Hill 12.doc", DataServices.ValidateReportPathAndGetDefaultReportDocumentFilePath("", "Pine Hill 1/2"));
         }
 
         [Fact]

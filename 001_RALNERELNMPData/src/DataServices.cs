@@ -69,9 +69,9 @@ namespace RALNEREL.NMP.Data
             }
 
             filePath.Append(@"\");
-            // Backslashes and dots are removed so the farm title cannot add subfolders or change
+            // Slashes, colons and dots are removed so the farm title cannot add subfolders or change
             // the extension. For example, "Smith.Farm\North" becomes "SmithFarmNorth.doc".
-            filePath.Append(farmTitle.Replace(@"\", "").Replace(".", ""));
+            filePath.Append(farmTitle.Replace(@"\", "").Replace("/", "").Replace(":", "").Replace(".", ""));
             filePath.Append(".doc");
 
             return filePath.ToString();
@@ -282,9 +282,9 @@ namespace RALNEREL.NMP.Data
                 StringBuilder filePath = new StringBuilder(GetFarmPlanFilePath(farmPlan.FarmPlanType));
                 filePath.Append(@"\");
                 // The same stripping as the report name, after trimming. "  Oak.Hill " is saved as
-                // "OakHill.xml", so titles that differ only by dots or backslashes map to the same
+                // "OakHill.xml", so titles that differ only by dots, slashes or colons map to the same
                 // file.
-                filePath.Append(farmPlan.FarmInfo.FarmTitle.Trim().Replace(@"\", "").Replace(".", ""));
+                filePath.Append(farmPlan.FarmInfo.FarmTitle.Trim().Replace(@"\", "").Replace("/", "").Replace(":", "").Replace(".", ""));
                 filePath.Append(".xml");
 
                 farmPlanFilePath = filePath.ToString();

@@ -842,9 +842,9 @@ namespace RALNEREL.NMP.UI.Forms
                     // set the default path
                     dlg.InitialDirectory = defaultPath;
 
-                    /// set the default file name to the farm name and also remove any backslashes and dots to avoid
+                    /// set the default file name to the farm name and also remove any slashes, colons and dots to avoid
                     /// exceptions.  This is done since users might confuse a dash for a slash (different characters).
-                    dlg.FileName = this._FarmPlan.FarmInfo.FarmTitle.Trim().Replace("\\", "").Replace(".", "");
+                    dlg.FileName = this._FarmPlan.FarmInfo.FarmTitle.Trim().Replace("\\", "").Replace("/", "").Replace(":", "").Replace(".", "");
 
                     // show the dialog
                     DialogResult result = dlg.ShowDialog();
