@@ -1,3 +1,5 @@
+using System;
+using System.Reflection;
 using System.Windows.Forms;
 using RALNEREL.NMP.Model;
 using RALNEREL.NMP.Services;
@@ -109,6 +111,33 @@ namespace RALNEREL.NMP.Tests
                 txtPercentageDryStacked.Text = "40";
                 page.ValidateChildren();
                 Assert.Equal("", errorProvider.GetError(txtPercentageDryStacked));
+            }
+            finally
+            {
+                Close(menuForm);
+            }
+        }
+
+        [Fact]
+        public void DairyEstimationsRefuseManurePercentagesThatDoNotAddUpTo100()
+        {
+            MenuForm menuForm = NewPlan("NewDairyFarmPlanToolStripMenuItem_Click");
+            try
+            {
+                Call(menuForm, "ShowDairyNutrientProductionEstimationsForm");
+                DairyNutrientProductionEstimationsForm page = Assert.IsType<DairyNutrientProductionEstimationsForm>(menuForm.ActiveMdiChild);
+                TextBox txtPercentManure3 = Field<TextBox>(page, "txtPercentManure3");
+                Field<ComboBox>(page, "cboWasteHandlingSystemCowsInMilk1").SelectedIndex = 1;
+                Field<TextBox>(page, "txtPercentManure1").Text = "60";
+                txtPercentManure3.Text = "30";
+
+                // Continue and Back (FormIsValidAndSave) select the page's error provider, which its
+                // checks wait for, and validate through MenuForm.FormIsValid; the first share has
+                // its system, so only the sum is wrong
+                FieldInfo errorProviderType = typeof(DairyNutrientProductionEstimationsForm).GetField("_ErrorProviderType", BindingFlags.NonPublic | BindingFlags.Instance);
+                errorProviderType.SetValue(page, Enum.Parse(errorProviderType.FieldType, "DairyNutrientProductionEstimationsErrorProvider"));
+                Assert.False(page.ValidateChildren());
+                Assert.Contains("add up to 100 percent", Field<ErrorProvider>(page, "DairyNutrientProductionEstimationsErrorProvider").GetError(txtPercentManure3));
             }
             finally
             {

@@ -28,7 +28,7 @@ namespace RALNEREL.NMP.UI.Forms
                                   (cboWasteHandlingSystemCowsInMilk2.Text == "Select a waste handling system"
                                      ? ""
                                      : cboWasteHandlingSystemCowsInMilk2.Text),
-                                WasteHandlingSystemCowsInMilk3 = cboWasteHandlingSystemCowsInMilk3.ValueMember,
+                                WasteHandlingSystemCowsInMilk3 = cboWasteHandlingSystemCowsInMilk3.Text,
                                 PercentManure1 = txtPercentManure1.ConvertToInt(),
                                 PercentManure2 = txtPercentManure2.ConvertToInt(),
                                 PercentManure3 = txtPercentManure3.ConvertToInt(),
@@ -780,7 +780,6 @@ namespace RALNEREL.NMP.UI.Forms
         else
         {
           this.DairyNutrientProductionEstimationsErrorProvider.SetError(this.cboWasteHandlingSystemCowsInMilk1, "");
-          e.Cancel = false;
         }
       }
     }
