@@ -227,24 +227,16 @@ namespace RALNEREL.NMP.UI.Forms
             switch (wasteHandlingSystemType)
             {
                 case WasteHandlingSystemTypeEnum.ManureStoragePondOperatedAsLagoon:
-                    var lForm =
-                        new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
-                    this.AddFormToPanel(lForm);
+                    this.AddFormToPanel(new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType));
                     break;
                 case WasteHandlingSystemTypeEnum.WasteStoragePond:
-                    var clForm =
-                        new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
-                    this.AddFormToPanel(clForm);
+                    this.AddFormToPanel(new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType));
                     break;
                 case WasteHandlingSystemTypeEnum.ManureStackFacility:
-                    var sForm = new StackFacilityForm(
-                        isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
-                    this.AddFormToPanel(sForm);
+                    this.AddFormToPanel(new StackFacilityForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType));
                     break;
                 case WasteHandlingSystemTypeEnum.ManureScrapedFromBarnOrCoveredLotDailyHaul:
-                    var sflForm = new ManureAppliedFromHouseForm(
-                        isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
-                    this.AddFormToPanel(sflForm);
+                    this.AddFormToPanel(new ManureAppliedFromHouseForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType));
                     // For these two types the grid row is added at load time rather than on save,
                     // and the row at index wasteHandlingSystemId is selected. When adding, that
                     // index equals the count of existing systems, so it points at the row just
@@ -253,47 +245,30 @@ namespace RALNEREL.NMP.UI.Forms
                     this.dgvWasteHandlingSystem.Rows[wasteHandlingSystemId].Selected = true;
                     break;
                 case WasteHandlingSystemTypeEnum.ManureAndBeddingHeldInCoveredStructure:
-                    var mcbForm = new StackFacilityForm(
-                        isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
-                    this.AddFormToPanel(mcbForm);
+                    this.AddFormToPanel(new StackFacilityForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType));
                     break;
                 case WasteHandlingSystemTypeEnum.LiquidWasteStoredInCoveredStructure:
-                    var alForm =
-                        new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
-                    this.AddFormToPanel(alForm);
+                    this.AddFormToPanel(new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType));
                     break;
                 case WasteHandlingSystemTypeEnum.AnaerobicLagoon1Cell:
-                    var ah2Form =
-                        new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
-                    this.AddFormToPanel(ah2Form);
+                    this.AddFormToPanel(new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType));
                     break;
                 case WasteHandlingSystemTypeEnum.LitterOrManureCompostFacility:
-                    var rcfForm = new StackFacilityForm(
-                        isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
-                    this.AddFormToPanel(rcfForm);
+                    this.AddFormToPanel(new StackFacilityForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType));
                     break;
                 case WasteHandlingSystemTypeEnum.ManureAndBeddingAfterComposting:
-                    var rcfwfForm = new StackFacilityForm(
-                        isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
-                    this.AddFormToPanel(rcfwfForm);
+                    this.AddFormToPanel(new StackFacilityForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType));
                     break;
                 case WasteHandlingSystemTypeEnum.AnaerobicLagoon2OrMoreCells:
-                    var alnmForm =
-                        new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
-                    this.AddFormToPanel(alnmForm);
+                    this.AddFormToPanel(new LagoonForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType));
                     break;
                 case WasteHandlingSystemTypeEnum.ManureAppliedDirectlyFromHouse:
-                    var sty1Form =
-                        new ManureAppliedFromHouseForm(
-                            isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
-                    this.AddFormToPanel(sty1Form);
+                    this.AddFormToPanel(new ManureAppliedFromHouseForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType));
                     this.AddRowToGridAndRemoveFromDropDown(wasteHandlingSystemType);
                     this.dgvWasteHandlingSystem.Rows[wasteHandlingSystemId].Selected = true;
                     break;
                 case WasteHandlingSystemTypeEnum.AccumulatedManureScrapedFromOpenLotOrCorral:
-                    var olForm =
-                        new OpenLotForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType);
-                    this.AddFormToPanel(olForm);
+                    this.AddFormToPanel(new OpenLotForm(isAdd, _MenuForm, wasteHandlingSystemId, wasteHandlingSystemType));
                     break;
             }
         }
