@@ -459,25 +459,25 @@ namespace RALNEREL.NMP.UI.Forms
 					// Worked example with 30 of milk: 30 * 0.0058918 - 900 * 0.000024 = 0.155154.
 					// For 100 cows of weight 14 this gives 0.155154 * 1400 = 217.2. The (1 * 1)
 					// factor has no effect on the result.
-					nitrogenMilkingCows = ((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * (dairyInfo.WeightCowsInMilk * (1 * 1)));
+					nitrogenMilkingCows = ((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * (dairyInfo.WeightCowsInMilk * (1 * 1)));
 
-					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * ((0.0407425 + (0.0010057 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000005)) * 1 * 1;
+					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * ((0.0407425 + (0.0010057 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000005)) * 1 * 1;
 
-					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
+					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
 					break;
 				case PhosphorusInFeedEnum.DietPSafetyMargin:
-					nitrogenMilkingCows = ((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * (dairyInfo.WeightCowsInMilk * (1 * 1)));
+					nitrogenMilkingCows = ((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * (dairyInfo.WeightCowsInMilk * (1 * 1)));
 
-					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * (((0.0473906 + (0.0013912 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000007)) * (1));
+					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * (((0.0473906 + (0.0013912 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000007)) * (1));
 
-					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
+					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
 					break;
 				case PhosphorusInFeedEnum.DietPAboveRequirements:
-					nitrogenMilkingCows = ((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * (dairyInfo.WeightCowsInMilk * (1 * 1)));
+					nitrogenMilkingCows = ((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * (dairyInfo.WeightCowsInMilk * (1 * 1)));
 
-					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * ((0.0566823 + (0.0018051 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000008));
+					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * ((0.0566823 + (0.0018051 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000008));
 
-					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
+					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
 					break;
 				}
 				break;
@@ -487,25 +487,25 @@ namespace RALNEREL.NMP.UI.Forms
 				case PhosphorusInFeedEnum.DietPNearNRC:
 					// When grouping is practiced, nitrogen is the ungrouped value times 0.975, a
 					// 2.5% reduction; phosphate and potash match the ungrouped branch.
-					nitrogenMilkingCows = (((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk)) * 0.975;
+					nitrogenMilkingCows = (((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk)) * 0.975;
 
-					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * ((0.0407425 + (0.0010057 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000005)) * 1 * 1;
+					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * ((0.0407425 + (0.0010057 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000005)) * 1 * 1;
 
-					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
+					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
 					break;
 				case PhosphorusInFeedEnum.DietPSafetyMargin:
-					nitrogenMilkingCows = (((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk)) * 0.975;
+					nitrogenMilkingCows = (((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk)) * 0.975;
 
-					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * ((0.0473906 + (0.0013912 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000007)) * 1;
+					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * ((0.0473906 + (0.0013912 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000007)) * 1;
 
-					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
+					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
 					break;
 				case PhosphorusInFeedEnum.DietPAboveRequirements:
-					nitrogenMilkingCows = (((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk)) * 0.975;
+					nitrogenMilkingCows = (((dairyInfo.AvgDailyMilkProduction * 0.0058918) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000024)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk)) * 0.975;
 
-					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * ((0.0566823 + (0.0018051 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000008));
+					phosphateMilkingCows = (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk) * ((0.0566823 + (0.0018051 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000008));
 
-					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(Convert.ToDouble(dairyInfo.AvgDailyMilkProduction), 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
+					potashMilkingCows = ((0.0568237 + (0.0021546 * dairyInfo.AvgDailyMilkProduction)) - (Math.Pow(dairyInfo.AvgDailyMilkProduction, 2) * 0.000009)) * (dairyInfo.NumberOfCowsInMilk * dairyInfo.WeightCowsInMilk);
 					break;
 				}
 				break;
