@@ -2150,9 +2150,9 @@ namespace RALNEREL.NMP.Services
         private static NitrogenPhosphatePotassium GetMultiFlushStirredLagoonLiquidNPK(ref PoultryInfo poultryInfo)
         {
             var nitrogenPhosphatePotassium = new NitrogenPhosphatePotassium();
-            nitrogenPhosphatePotassium.Nitrogen = MultiplyNumberByConstant(poultryInfo.NumberOfMultiFlushHouses, 0.207);
-            nitrogenPhosphatePotassium.P2O5 = MultiplyNumberByConstant(poultryInfo.NumberOfMultiFlushHouses, 1.12);
-            nitrogenPhosphatePotassium.K2O = MultiplyNumberByConstant(poultryInfo.NumberOfMultiFlushHouses, 0.6);
+            nitrogenPhosphatePotassium.Nitrogen = MultiplyNumberByConstant(poultryInfo.NumberOfMultiFlushHouses, Constants.Nutrient_N_1);
+            nitrogenPhosphatePotassium.P2O5 = MultiplyNumberByConstant(poultryInfo.NumberOfMultiFlushHouses, Constants.Nutrient_P2O5);
+            nitrogenPhosphatePotassium.K2O = MultiplyNumberByConstant(poultryInfo.NumberOfMultiFlushHouses, Constants.Nutrient_K2O);
             return nitrogenPhosphatePotassium;
         }
 
@@ -2164,27 +2164,27 @@ namespace RALNEREL.NMP.Services
         private static NitrogenPhosphatePotassium GetMultiFlushNotStirredLagoonLiquidNPK(ref PoultryInfo poultryInfo)
         {
             var nitrogenPhosphatePotassium = new NitrogenPhosphatePotassium();
-            nitrogenPhosphatePotassium.Nitrogen = MultiplyNumberByTwoConstants(poultryInfo.NumberOfMultiFlushHouses, 0.207, 0.65);
-            nitrogenPhosphatePotassium.P2O5 = MultiplyNumberByTwoConstants(poultryInfo.NumberOfMultiFlushHouses, 1.12, 0.35);
-            nitrogenPhosphatePotassium.K2O = MultiplyNumberByTwoConstants(poultryInfo.NumberOfMultiFlushHouses, 0.6, 0.7);
+            nitrogenPhosphatePotassium.Nitrogen = MultiplyNumberByTwoConstants(poultryInfo.NumberOfMultiFlushHouses, Constants.Nutrient_N_1, Constants.Nutrient_N_2);
+            nitrogenPhosphatePotassium.P2O5 = MultiplyNumberByTwoConstants(poultryInfo.NumberOfMultiFlushHouses, Constants.Nutrient_P2O5, Constants.Nutrient_P2O5_1);
+            nitrogenPhosphatePotassium.K2O = MultiplyNumberByTwoConstants(poultryInfo.NumberOfMultiFlushHouses, Constants.Nutrient_K2O, Constants.Nutrient_K2O_1);
             return nitrogenPhosphatePotassium;
         }
 
         private static NitrogenPhosphatePotassium GetSingleFlushStirredLagoonLiquidNPK(ref PoultryInfo poultryInfo)
         {
             var nitrogenPhosphatePotassium = new NitrogenPhosphatePotassium();
-            nitrogenPhosphatePotassium.Nitrogen = MultiplyNumberByConstant(poultryInfo.NumberOfSingleFlushHouses, 0.345);
-            nitrogenPhosphatePotassium.P2O5 = MultiplyNumberByConstant(poultryInfo.NumberOfSingleFlushHouses, 1.12);
-            nitrogenPhosphatePotassium.K2O = MultiplyNumberByConstant(poultryInfo.NumberOfSingleFlushHouses, 0.6);
+            nitrogenPhosphatePotassium.Nitrogen = MultiplyNumberByConstant(poultryInfo.NumberOfSingleFlushHouses, Constants.Nutrient_N);
+            nitrogenPhosphatePotassium.P2O5 = MultiplyNumberByConstant(poultryInfo.NumberOfSingleFlushHouses, Constants.Nutrient_P2O5);
+            nitrogenPhosphatePotassium.K2O = MultiplyNumberByConstant(poultryInfo.NumberOfSingleFlushHouses, Constants.Nutrient_K2O);
             return nitrogenPhosphatePotassium;
         }
 
         private static NitrogenPhosphatePotassium GetSingleFlushNotStirredLagoonLiquidNPK(ref PoultryInfo poultryInfo)
         {
             var nitrogenPhosphatePotassium = new NitrogenPhosphatePotassium();
-            nitrogenPhosphatePotassium.Nitrogen = MultiplyNumberByTwoConstants(poultryInfo.NumberOfSingleFlushHouses, 0.345, 0.65);
-            nitrogenPhosphatePotassium.P2O5 = MultiplyNumberByTwoConstants(poultryInfo.NumberOfSingleFlushHouses, 1.12, 0.35);
-            nitrogenPhosphatePotassium.K2O = MultiplyNumberByTwoConstants(poultryInfo.NumberOfSingleFlushHouses, 0.6, 0.7);
+            nitrogenPhosphatePotassium.Nitrogen = MultiplyNumberByTwoConstants(poultryInfo.NumberOfSingleFlushHouses, Constants.Nutrient_N, Constants.Nutrient_N_2);
+            nitrogenPhosphatePotassium.P2O5 = MultiplyNumberByTwoConstants(poultryInfo.NumberOfSingleFlushHouses, Constants.Nutrient_P2O5, Constants.Nutrient_P2O5_1);
+            nitrogenPhosphatePotassium.K2O = MultiplyNumberByTwoConstants(poultryInfo.NumberOfSingleFlushHouses, Constants.Nutrient_K2O, Constants.Nutrient_K2O_1);
             return nitrogenPhosphatePotassium;
         }
 
@@ -2196,9 +2196,9 @@ namespace RALNEREL.NMP.Services
         private static NitrogenPhosphatePotassium GetSingleFlushNotStirredLagoonSolidNPK(ref PoultryInfo poultryInfo)
         {
             var nitrogenPhosphatePotassium = new NitrogenPhosphatePotassium();
-            nitrogenPhosphatePotassium.Nitrogen = MultiplyNumberByTwoConstants(poultryInfo.NumberOfSingleFlushHouses, 0.35, 0.345);
-            nitrogenPhosphatePotassium.P2O5 = MultiplyNumberByTwoConstants(poultryInfo.NumberOfSingleFlushHouses, 0.65, 1.12);
-            nitrogenPhosphatePotassium.K2O = MultiplyNumberByTwoConstants(poultryInfo.NumberOfSingleFlushHouses, 0.3, 0.6);
+            nitrogenPhosphatePotassium.Nitrogen = MultiplyNumberByTwoConstants(poultryInfo.NumberOfSingleFlushHouses, 0.35, Constants.Nutrient_N);
+            nitrogenPhosphatePotassium.P2O5 = MultiplyNumberByTwoConstants(poultryInfo.NumberOfSingleFlushHouses, 0.65, Constants.Nutrient_P2O5);
+            nitrogenPhosphatePotassium.K2O = MultiplyNumberByTwoConstants(poultryInfo.NumberOfSingleFlushHouses, Constants.Nutrient_K2O_2, Constants.Nutrient_K2O);
             return nitrogenPhosphatePotassium;
         }
 
@@ -2209,9 +2209,9 @@ namespace RALNEREL.NMP.Services
         private static NitrogenPhosphatePotassium GetMultiFlushNotStirredLagoonSolidNPK(ref PoultryInfo poultryInfo)
         {
             var nitrogenPhosphatePotassium = new NitrogenPhosphatePotassium();
-            nitrogenPhosphatePotassium.Nitrogen = MultiplyNumberByTwoConstants(poultryInfo.NumberOfMultiFlushHouses, 0.35, 0.207);
-            nitrogenPhosphatePotassium.P2O5 = MultiplyNumberByTwoConstants(poultryInfo.NumberOfMultiFlushHouses, 1.12, 0.65);
-            nitrogenPhosphatePotassium.K2O = MultiplyNumberByTwoConstants(poultryInfo.NumberOfMultiFlushHouses, 0.3, 0.6);
+            nitrogenPhosphatePotassium.Nitrogen = MultiplyNumberByTwoConstants(poultryInfo.NumberOfMultiFlushHouses, 0.35, Constants.Nutrient_N_1);
+            nitrogenPhosphatePotassium.P2O5 = MultiplyNumberByTwoConstants(poultryInfo.NumberOfMultiFlushHouses, Constants.Nutrient_P2O5, 0.65);
+            nitrogenPhosphatePotassium.K2O = MultiplyNumberByTwoConstants(poultryInfo.NumberOfMultiFlushHouses, Constants.Nutrient_K2O_2, Constants.Nutrient_K2O);
             return nitrogenPhosphatePotassium;
         }
 
@@ -2221,9 +2221,9 @@ namespace RALNEREL.NMP.Services
         private static NitrogenPhosphatePotassium GetSlurryNPK(ref PoultryInfo poultryInfo)
         {
             var nitrogenPhosphatePotassium = new NitrogenPhosphatePotassium();
-            nitrogenPhosphatePotassium.Nitrogen = MultiplyNumberByConstant(poultryInfo.NumberOfScraperHouses, 0.996);
-            nitrogenPhosphatePotassium.P2O5 = MultiplyNumberByConstant(poultryInfo.NumberOfScraperHouses, 1.12);
-            nitrogenPhosphatePotassium.K2O = MultiplyNumberByConstant(poultryInfo.NumberOfScraperHouses, 0.6);
+            nitrogenPhosphatePotassium.Nitrogen = MultiplyNumberByConstant(poultryInfo.NumberOfScraperHouses, Constants.Nutrient_N_3);
+            nitrogenPhosphatePotassium.P2O5 = MultiplyNumberByConstant(poultryInfo.NumberOfScraperHouses, Constants.Nutrient_P2O5);
+            nitrogenPhosphatePotassium.K2O = MultiplyNumberByConstant(poultryInfo.NumberOfScraperHouses, Constants.Nutrient_K2O);
             return nitrogenPhosphatePotassium;
         }
 
@@ -2787,10 +2787,10 @@ namespace RALNEREL.NMP.Services
                 liquidStorageDimensions.TotalVolume.InCubicFeet = ((inputArea + bottomArea) / 2) * (liquidStorageDimensions.TotalDepth - liquidStorageDimensions.MaxOperatingFillLevel);                
                 // There are 7.481 gallons per cubic foot, so 46,962 cubic feet is about 351,323
                 // gallons.
-                liquidStorageDimensions.TotalVolume.InGallons = liquidStorageDimensions.TotalVolume.InCubicFeet * 7.481;                
+                liquidStorageDimensions.TotalVolume.InGallons = liquidStorageDimensions.TotalVolume.InCubicFeet * Constants.CubeToGallon;                
                 // There are 27,156 gallons per acre-inch, so the example gives about 12.94
                 // acre-inches.
-                liquidStorageDimensions.TotalVolume.InAcreInches = liquidStorageDimensions.TotalVolume.InGallons / 27156d;
+                liquidStorageDimensions.TotalVolume.InAcreInches = liquidStorageDimensions.TotalVolume.InGallons / Constants.GallonToAcre;
                 // The non-pumpable volume lies between the stop pumping level and the bottom.
                 liquidStorageDimensions.NonPumpableVolume.InCubicFeet = ((stopPumpingArea + bottomArea) / 2) * (liquidStorageDimensions.TotalDepth - liquidStorageDimensions.StopPumpingLevel);                
                 liquidStorageDimensions.NonPumpableVolume.InGallons = liquidStorageDimensions.NonPumpableVolume.InCubicFeet * 7.481;                
