@@ -105,7 +105,7 @@ namespace RALNEREL.NMP.Tests
                 // acre-inch reach the crop.
                 SelectManureType(page, ManureTypeUsedTypeEnum.LagoonLiquid);
                 Assert.Equal("Irrigated", Field<ComboBox>(page, "cboApplicationMethod").SelectedValue);
-                Assert.Equal(Messages.AcreInchPerAcre, Text(page, "label14"));
+                Assert.Equal(Messages.AcreInchPerAcre, Text(page, "lblNBasedRateUnit"));
                 Field<DecimalTextBox>(page, "txtCropNutrientNeedsNitrogen").Text = "150";
                 Field<DecimalTextBox>(page, "txtCropNutrientNeedsP2O5").Text = "64";
                 Field<DecimalTextBox>(page, "txtCropNutrientNeedsK2O").Text = "240";
@@ -253,15 +253,15 @@ namespace RALNEREL.NMP.Tests
                 FarmFieldNutrientBudgetForm page = AddNewField(menuForm);
 
                 SelectManureType(page, ManureTypeUsedTypeEnum.LagoonLiquid);
-                Assert.Equal(Messages.AcreInchPerAcre, Text(page, "label57"));
+                Assert.Equal(Messages.AcreInchPerAcre, Text(page, "lblActualApplicationRateUnit"));
                 SelectManureType(page, ManureTypeUsedTypeEnum.Slurry);
-                Assert.Equal(Messages.OneThousandGallonsPerAcre, Text(page, "label57"));
+                Assert.Equal(Messages.OneThousandGallonsPerAcre, Text(page, "lblActualApplicationRateUnit"));
                 Assert.Equal("20", Text(page, "lblManureNutrientConcentrationNitrogen"));
                 // Separated solids are a solid: tons per acre, like the dry manures.
                 SelectManureType(page, ManureTypeUsedTypeEnum.SeparatedSolids);
-                Assert.Equal(Messages.TonsPerAcre, Text(page, "label14"));
-                Assert.Equal(Messages.TonsPerAcre, Text(page, "label55"));
-                Assert.Equal(Messages.TonsPerAcre, Text(page, "label57"));
+                Assert.Equal(Messages.TonsPerAcre, Text(page, "lblNBasedRateUnit"));
+                Assert.Equal(Messages.TonsPerAcre, Text(page, "lblPBasedRateUnit"));
+                Assert.Equal(Messages.TonsPerAcre, Text(page, "lblActualApplicationRateUnit"));
             }
             finally
             {

@@ -483,7 +483,7 @@ namespace RALNEREL.NMP.UI.Forms
                 PhosphateBasedApplicationRate = lbltxtPBasedApplicationRate.ConvertToDouble(),
                 PIndex = lbltxtPIndex.ConvertToDouble(),
                 PlannedCrop = txtPlannedCrop.Text.Trim(),
-                RateUnit = label14.Text,
+                RateUnit = lblNBasedRateUnit.Text,
                 RealisticYieldExpectation = txtRealisticYieldExpectations.Text.Trim(),
                 ResidualNFromLegumesType = cboResidualNFromLegumes.ConvertToEnum<ResidualNFromLegumesTypeEnum>(),
                 SoilSeriesName = cboSoilSeries.SelectedValue.ToString(),

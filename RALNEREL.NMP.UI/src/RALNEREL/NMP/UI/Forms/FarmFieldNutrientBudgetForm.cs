@@ -52,7 +52,7 @@ namespace RALNEREL.NMP.UI.Forms
         private Label label12;
         private Label label13;
         private GroupBox grboxRate_1;
-        private Label label14;
+        private Label lblNBasedRateUnit;
         private Label label37;
         private Label lblNBasedBalanceK2O;
         private Label label59;
@@ -99,9 +99,9 @@ namespace RALNEREL.NMP.UI.Forms
         private Label label52;
         private Label label53;
         private Label label54;
-        private Label label57;
+        private Label lblActualApplicationRateUnit;
         private Label label58;
-        private Label label55;
+        private Label lblPBasedRateUnit;
         private Label label56;
         private Label label60;
         private Label label61;
@@ -436,9 +436,9 @@ namespace RALNEREL.NMP.UI.Forms
                 PopulateApplicationMethodDropDownList();
                 // The same unit is written to the N-based, P-based and actual rate labels so all
                 // three stay consistent.
-                label14.Text = GetManureUsedRateUnit();
-                label55.Text = GetManureUsedRateUnit();
-                label57.Text = GetManureUsedRateUnit();
+                lblNBasedRateUnit.Text = GetManureUsedRateUnit();
+                lblPBasedRateUnit.Text = GetManureUsedRateUnit();
+                lblActualApplicationRateUnit.Text = GetManureUsedRateUnit();
                 // The P index shows the manure name as its organic phosphorus type.
                 lbltxtTypeOfOrganicP.Text = (cboManureTypeUsed.SelectedItem as SimpleListItem).Text;
 
