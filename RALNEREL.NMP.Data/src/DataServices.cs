@@ -69,12 +69,19 @@ namespace RALNEREL.NMP.Data
             }
 
             filePath.Append(@"\");
-            // Slashes, colons and dots are removed so the farm title cannot add subfolders or change
-            // the extension. For example, "Smith.Farm\North" becomes "SmithFarmNorth.doc".
-            filePath.Append(farmTitle.Replace(@"\", "").Replace("/", "").Replace(":", "").Replace(".", ""));
+            filePath.Append(GetFileNameFromFarmTitle(farmTitle));
             filePath.Append(".doc");
 
             return filePath.ToString();
+        }
+
+        /// <summary>
+        /// Slashes, colons and dots are removed so the farm title cannot add subfolders or change
+        /// the extension. For example, "Smith.Farm\North" becomes "SmithFarmNorth".
+        /// </summary>
+        private static string GetFileNameFromFarmTitle(string farmTitle)
+        {
+            return farmTitle.Replace(@"\", "").Replace("/", "").Replace(":", "").Replace(".", "");
         }
 
         /// <summary>
@@ -284,7 +291,7 @@ namespace RALNEREL.NMP.Data
                 // The same stripping as the report name, after trimming. "  Oak.Hill " is saved as
                 // "OakHill.xml", so titles that differ only by dots, slashes or colons map to the same
                 // file.
-                filePath.Append(farmPlan.FarmInfo.FarmTitle.Trim().Replace(@"\", "").Replace("/", "").Replace(":", "").Replace(".", ""));
+                filePath.Append(GetFileNameFromFarmTitle(farmPlan.FarmInfo.FarmTitle.Trim()));
                 filePath.Append(".xml");
 
                 farmPlanFilePath = filePath.ToString();
