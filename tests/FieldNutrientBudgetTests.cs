@@ -244,6 +244,70 @@ namespace RALNEREL.NMP.Tests
             }
         }
 
+        /// <summary>
+        /// Fields added to the plan of the open fields summary, which lists them again as it does
+        /// each time it is shown.
+        /// </summary>
+        private static FarmFieldSummaryForm AddFields(MenuForm menuForm, params FarmFieldNutrientBudgetItem[] fields)
+        {
+            Field<FarmPlan>(menuForm, "_FarmPlan").FarmFieldNutrientBudgetItemsAndNotes.FarmFieldNutrientBudgetItems.AddRange(fields);
+            FarmFieldSummaryForm summary = Assert.IsType<FarmFieldSummaryForm>(menuForm.ActiveMdiChild);
+            Click(summary, "FarmFieldSummaryForm_Activated");
+            return summary;
+        }
+
+        [Fact]
+        public void FieldsSummaryDeletesTheFieldOfTheRowClickedAfterAClickOnAColumnHeader()
+        {
+            MenuForm menuForm = OpenFieldsSummary();
+            try
+            {
+                FarmFieldSummaryForm summary = AddFields(menuForm, new FarmFieldNutrientBudgetItem { FarmFieldName = "Alpha" },
+                    new FarmFieldNutrientBudgetItem { FarmFieldName = "Bravo" });
+                DataGridView dgvFarmField = Field<DataGridView>(summary, "dgvFarmField");
+                for (int i = 0; i < 2; i++)
+                {
+                    Call(dgvFarmField, "OnColumnHeaderMouseClick", new DataGridViewCellMouseEventArgs(1, -1, 5, 5, new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0)));
+                }
+                string fieldClicked = (string)dgvFarmField[1, 0].Value;
+
+                AnswerMessageBoxes(() => Call(summary, "dgvFarmField_CellContentClick", dgvFarmField, new DataGridViewCellEventArgs(12, 0)), DialogResult.Yes);
+
+                FarmFieldNutrientBudgetItem fieldLeft = Assert.Single(Field<FarmPlan>(menuForm, "_FarmPlan").FarmFieldNutrientBudgetItemsAndNotes.FarmFieldNutrientBudgetItems);
+                Assert.NotEqual(fieldClicked, fieldLeft.FarmFieldName);
+                Assert.Equal(fieldLeft.FarmFieldName, dgvFarmField[1, 0].Value);
+            }
+            finally
+            {
+                Close(menuForm);
+            }
+        }
+
+        [Fact]
+        public void FieldSavedWithoutItsSoilSeriesOpensAndItsSaveAsksForOne()
+        {
+            MenuForm menuForm = OpenFieldsSummary();
+            try
+            {
+                FarmFieldSummaryForm summary = AddFields(menuForm, new FarmFieldNutrientBudgetItem { FarmFieldName = "Creek Bottom", FarmFieldSize = 20,
+                    SpreadableAcres = 20, SoilTestPhosphate = 50, SoilTestPotassium = 90, SoilSeriesName = "", ManureTypeUsedType = ManureTypeUsedTypeEnum.LagoonLiquid });
+
+                AnswerMessageBoxes(() => Call(summary, "dgvFarmField_CellContentClick", Field<DataGridView>(summary, "dgvFarmField"), new DataGridViewCellEventArgs(11, 0)));
+
+                FarmFieldNutrientBudgetForm page = Assert.IsType<FarmFieldNutrientBudgetForm>(menuForm.ActiveMdiChild);
+                Assert.Equal("Creek Bottom", Text(page, "txtFarmFieldName"));
+                FieldInfo errorProviderType = typeof(FarmFieldNutrientBudgetForm).GetField("_ErrorProviderType", Private);
+                errorProviderType.SetValue(page, Enum.Parse(errorProviderType.FieldType, "FarmFieldNutrientBudgetErrorProvider"));
+                Assert.False(page.ValidateChildren());
+                Assert.Equal("The soil series is required. Please select the soil series.",
+                    Field<ErrorProvider>(page, "FarmFieldNutrientBudgetErrorProvider").GetError(Field<ComboBox>(page, "cboSoilSeries")));
+            }
+            finally
+            {
+                Close(menuForm);
+            }
+        }
+
         [Fact]
         public void RateUnitFollowsTheManureType()
         {

@@ -179,12 +179,29 @@ namespace RALNEREL.NMP.Tests
                 FarmPlan farmPlan = Field<FarmPlan>(menuForm, "_FarmPlan");
                 farmPlan.IsAllManureAppliedOffFarm = true;
                 farmPlan.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase = new ManureAnalysisNitrogenPhosphatePotassiumRatiosEstimations();
-                Call(menuForm, "ShowOffFarmUtilizationSummaryForm");
+                farmPlan.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase.LagoonLiquid.Nitrogen = 100;
+                // Composted manure has only a historical analysis, so neither summary page can
+                // build its summary; each says so, and what the plan holds is saved back as it is.
+                farmPlan.FarmFieldNutrientBudgetItemsAndNotes.FarmFieldNutrientBudgetItems.Add(
+                    new FarmFieldNutrientBudgetItem { FarmFieldName = "Old Compost", ManureTypeUsedType = ManureTypeUsedTypeEnum.DryComposted });
+                farmPlan.FarmFieldNutrientBudgetItemsAndNotes.Notes = "Field notes";
+                farmPlan.OffFarmUtilizationsAndNotes.Notes = "Sold to the co-op";
+                farmPlan.OffFarmUtilizationsAndNotes.OffFarmUtilizations.Add(new OffFarmUtilization { AmountRemoved = "40 tons" });
+                for (int i = 1; i < 7; i++)
+                {
+                    farmPlan.OffFarmUtilizationsAndNotes.OffFarmUtilizations.Add(new OffFarmUtilization());
+                }
+                AnswerMessageBoxes(() => Call(menuForm, "ShowFarmFieldSummaryForm"));
+                FarmFieldSummaryForm summary = Assert.IsType<FarmFieldSummaryForm>(menuForm.ActiveMdiChild);
+                Assert.Single(AnswerMessageBoxes(() => summary.btnContinue_Click(null, EventArgs.Empty)));
+                Assert.Equal("Field notes", farmPlan.FarmFieldNutrientBudgetItemsAndNotes.Notes);
                 OffFarmUtilizationSummaryForm page = Assert.IsType<OffFarmUtilizationSummaryForm>(menuForm.ActiveMdiChild);
 
                 Click(page, "btnBack_Click");
 
                 Assert.IsType<SwineNutrientProductionEstimationsForm>(menuForm.ActiveMdiChild);
+                Assert.Equal("Sold to the co-op", farmPlan.OffFarmUtilizationsAndNotes.Notes);
+                Assert.Equal("40 tons", farmPlan.OffFarmUtilizationsAndNotes.OffFarmUtilizations[0].AmountRemoved);
             }
             finally
             {

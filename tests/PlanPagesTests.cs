@@ -156,6 +156,10 @@ namespace RALNEREL.NMP.Tests
             {
                 MortalityForm mortalityForm = ShowPage<MortalityForm>(menuForm, "MortalityToolStripMenuItem_Click");
                 Field<NumericTextBox>(mortalityForm, "txtBurialPitPercentage").Text = "50";
+                // Yes to the save question: the page refuses the save, so the program stays open
+                // with the edits.
+                Assert.Equal(2, AnswerMessageBoxes(menuForm.Close, DialogResult.Yes).Count);
+                Assert.False(menuForm.IsDisposed);
                 // With no farm title the close asks nothing.
                 Field<FarmPlan>(menuForm, "_FarmPlan").FarmInfo.FarmTitle = "";
 

@@ -27,6 +27,7 @@ namespace RALNEREL.NMP.Tests
             // process started with
             string farmName = "Briar Patch " + System.Guid.NewGuid().ToString("N").Substring(0, 8);
             string planFile = DataServices.GetFarmPlanFilePath(FarmPlan.FarmPlanTypeEnum.Poultry) + @"\" + farmName + ".xml";
+            string badFile = planFile.Replace(".xml", " notes.xml");
             MenuForm menuForm = NewMenuForm();
             try
             {
@@ -49,11 +50,17 @@ namespace RALNEREL.NMP.Tests
                 Assert.Equal(farmName, loadedFarmPlan.FarmInfo.FarmTitle);
                 Assert.Equal(FarmManureTypeEnum.DryFarmManure, loadedFarmPlan.FarmInfo.FarmManureType);
                 Assert.Equal(farmName, Assert.IsType<FarmPlanForm>(menuForm.ActiveMdiChild).FarmPlanName);
+
+                // A file that holds no plan is refused with a message, and the plan open stays.
+                File.WriteAllText(badFile, "no plan");
+                Assert.Single(AnswerMessageBoxes(() => Call(menuForm, "LoadPoultryFarmPlanAndShowFarmPlanInfoForm", badFile, true)));
+                Assert.Same(loadedFarmPlan, Field<FarmPlan>(menuForm, "_FarmPlan"));
             }
             finally
             {
                 Close(menuForm);
                 File.Delete(planFile);
+                File.Delete(badFile);
             }
         }
 

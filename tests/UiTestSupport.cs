@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using RALNEREL.NMP.UI.Forms;
@@ -62,6 +64,30 @@ namespace RALNEREL.NMP.Tests
                 type = type.BaseType;
             }
             return (T)type.GetField(name, Members).GetValue(owner);
+        }
+
+        /// <summary>
+        /// Runs the action and answers the message boxes it shows, in turn, with the answers given
+        /// (OK once they run out), and returns the boxes' texts. Mono's message box is a modal form,
+        /// so a timer that ticks in its loop can answer it.
+        /// </summary>
+        internal static List<string> AnswerMessageBoxes(Action action, params DialogResult[] answers)
+        {
+            List<string> texts = new List<string>();
+            using (Timer timer = new Timer { Interval = 50 })
+            {
+                timer.Tick += delegate
+                {
+                    foreach (Form box in Application.OpenForms.Cast<Form>().Where(form => form.GetType().Name == "MessageBoxForm" && form.DialogResult == DialogResult.None).ToArray())
+                    {
+                        texts.Add((string)box.GetType().GetField("msgbox_text", Members).GetValue(box));
+                        box.DialogResult = texts.Count <= answers.Length ? answers[texts.Count - 1] : DialogResult.OK;
+                    }
+                };
+                timer.Start();
+                action();
+            }
+            return texts;
         }
 
         internal static object Call(object owner, string name, params object[] arguments)

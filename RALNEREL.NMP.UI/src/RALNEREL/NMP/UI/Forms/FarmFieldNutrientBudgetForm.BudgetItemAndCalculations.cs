@@ -195,8 +195,6 @@ namespace RALNEREL.NMP.UI.Forms
                 NitrogenPhosphatePotassium pBasedNitrogenPhosphatePotassiumApplied = new NitrogenPhosphatePotassium();
                 NitrogenPhosphatePotassium pBasedNitrogenPhosphatePotassiumBalance = new NitrogenPhosphatePotassium();
 
-                // Status is filled by the call, but it is not checked before the results are
-                // shown.
                 OperationStatus status = new OperationStatus();
                 // All out arguments after status are outputs. _NutrientNeedsForCrop is a form
                 // field, so the result outlives this call and is used by
@@ -215,6 +213,12 @@ namespace RALNEREL.NMP.UI.Forms
                     out pBasedNitrogenPhosphatePotassiumApplied,
                     out pBasedNitrogenPhosphatePotassiumBalance,
                     out _NutrientNeedsForCrop);
+                // As for the actual rate, only the first message is shown, and the labels below are
+                // still filled.
+                if (status.HasErrors)
+                {
+                    MessageBox.Show(status.Messages[0]);
+                }
                 // Every output label is overwritten, so values loaded from the saved item are
                 // replaced by the new results.
                 lbltxtNBasedApplicationRate.Text = nitrogenBasedApplicationRate.ConvertToStringRoundToTwoDecimalPlaces();
@@ -321,7 +325,7 @@ namespace RALNEREL.NMP.UI.Forms
                                                                                   txtCurveNumberForRunoff.ConvertToDouble(),
                                                                                   lbltxtPIndexFertilizerPhosphate.ConvertToDouble(),
                                                                                   fertilizerPMethodType,
-                                                                                  cboSoilSeries.SelectedValue.ToString(),
+                                                                                  Convert.ToString(cboSoilSeries.SelectedValue),
                                                                                   manureTypeUsedEnum,
                                                                                   ref status,
                                                                                   lbltxtPIndexOrganicPhosphate.ConvertToDouble(),

@@ -377,7 +377,7 @@ namespace RALNEREL.NMP.UI.Forms
             if (_ErrorProviderType == ErrorProviderTypeEnum.FarmFieldNutrientBudgetErrorProvider)
             {
                 // A blank selected value counts as no soil series being chosen.
-                if (cboSoilSeries.SelectedValue.ToString().Trim().Length == 0)
+                if (Convert.ToString(cboSoilSeries.SelectedValue).Trim().Length == 0)
                 {
                     FarmFieldNutrientBudgetErrorProvider.SetError(cboSoilSeries, "The soil series is required. Please select the soil series.");
                     e.Cancel = true;
@@ -428,7 +428,7 @@ namespace RALNEREL.NMP.UI.Forms
 
             // The P-index hydrologic soil group is looked up from the selected soil series each
             // time a selection is committed.
-            lbltxtPIndexHydrologicSoilGroup.Text = BusinessServices.GetHydrologicSoilGroupCodeBySoilSeriesLocation(cboSoilSeries.SelectedValue.ToString(), ref operationStatus);
+            lbltxtPIndexHydrologicSoilGroup.Text = BusinessServices.GetHydrologicSoilGroupCodeBySoilSeriesLocation(Convert.ToString(cboSoilSeries.SelectedValue), ref operationStatus);
 
             if (operationStatus.HasErrors)
             {

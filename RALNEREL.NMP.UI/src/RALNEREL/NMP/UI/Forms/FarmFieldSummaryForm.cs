@@ -73,10 +73,11 @@ namespace RALNEREL.NMP.UI.Forms
                 _MenuForm._FarmPlan.FarmFieldNutrientBudgetItemsAndNotes.FarmFieldNutrientBudgetItems,
                 _MenuForm._FarmPlan.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase, ref operationStatus);
             // If the summaries cannot be built, only the first message is shown and the grid keeps
-            // its previous rows.
+            // its previous rows; the notes are still loaded, so that a save keeps them.
             if (operationStatus.HasErrors)
             {
                 MessageBox.Show(operationStatus.Messages[0]);
+                _Notes = _MenuForm._FarmPlan.FarmFieldNutrientBudgetItemsAndNotes.Notes;
                 return;
             }
 
@@ -293,6 +294,12 @@ namespace RALNEREL.NMP.UI.Forms
 
             // prevent from auto validating
             AutoValidate = AutoValidate.Disable;
+
+            // The rows stay in plan order, which Edit and Delete rely on, so no column sorts them.
+            foreach (DataGridViewColumn column in dgvFarmField.Columns)
+            {
+                column.SortMode = DataGridViewColumnSortMode.NotSortable;
+            }
 
             #endregion
         }

@@ -541,7 +541,7 @@ namespace RALNEREL.NMP.UI.Forms
             OperationStatus status = new OperationStatus();
 
             // call the business services and get the farm plan
-            this._FarmPlan = BusinessServices.GetFarmPlan(FarmPlan.FarmPlanTypeEnum.Poultry, fileNameOrPath, isUserDefinedPath, ref status);
+            FarmPlan farmPlan = BusinessServices.GetFarmPlan(FarmPlan.FarmPlanTypeEnum.Poultry, fileNameOrPath, isUserDefinedPath, ref status);
 
             // show any errors
             if (status.HasErrors)
@@ -551,6 +551,7 @@ namespace RALNEREL.NMP.UI.Forms
             }
             else
             {
+                this._FarmPlan = farmPlan;
                 // nullify forms and assign the date
                 NullifyFormsShowNavigationAssignVersionAndShowFarmPlanForm();
             }
@@ -571,23 +572,25 @@ namespace RALNEREL.NMP.UI.Forms
         }
 
         /// <summary>
-        /// Prompts the user to save the plan before the menu form closes.
+        /// Prompts the user to save the plan before the menu form closes. Returns true when the
+        /// close is to be cancelled.
         /// </summary>
-        private void CloseMenuForm()
+        private bool CloseMenuForm()
         {
             // If there is a farm plan in progress, prompt the user to confirm whether to save the plan
             if (this.FarmPlanExists())
             {
                 DialogResult res;
-                // Choosing No closes the application without saving, and the close is never
-                // cancelled, not even when the save fails validation.
+                // Choosing No closes the application without saving. After Yes, a page that fails
+                // validation, or a Save As dialog that is cancelled, keeps it open.
                 res = MessageBox.Show("Do you want to save the changes to the plan?", "Save Option", MessageBoxButtons.YesNo);
                 if (res == System.Windows.Forms.DialogResult.Yes)
                 {
                     // validate the form and if it is valid save the file.  Else return.
-                    FormIsValidAndSaveFile(false);
+                    return this.ActiveMdiChild is BaseForm && !(FormIsValidAndSaveFile(false) && this._FarmPlan.IsSaved);
                 }
             }
+            return false;
         }
 
         /// <summary>
@@ -597,10 +600,9 @@ namespace RALNEREL.NMP.UI.Forms
         /// <param name="e">The <see cref="System.Windows.Forms.FormClosingEventArgs"/> instance containing the event data.</param>
         private void MenuForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            CloseMenuForm();
             // Under mono the close first validates every page, and an invalid one has already
-            // cancelled it; the close goes on whatever the pages' checks say.
-            e.Cancel = false;
+            // cancelled it; the close goes on unless the save the user asked for did not happen.
+            e.Cancel = CloseMenuForm();
         }
 
         /// <summary>
@@ -1330,7 +1332,7 @@ namespace RALNEREL.NMP.UI.Forms
             OperationStatus status = new OperationStatus();
 
             // call the business services and get the farm plan
-            this._FarmPlan = BusinessServices.GetFarmPlan(FarmPlan.FarmPlanTypeEnum.Swine, fileNameOrPath, isUserDefinedPath, ref status);
+            FarmPlan farmPlan = BusinessServices.GetFarmPlan(FarmPlan.FarmPlanTypeEnum.Swine, fileNameOrPath, isUserDefinedPath, ref status);
 
             // show any errors
             if (status.HasErrors)
@@ -1339,6 +1341,7 @@ namespace RALNEREL.NMP.UI.Forms
             }
             else
             {
+                this._FarmPlan = farmPlan;
                 // nullify forms and assign the date
                 NullifyFormsShowNavigationAssignVersionAndShowFarmPlanForm();
             }
@@ -1355,7 +1358,7 @@ namespace RALNEREL.NMP.UI.Forms
             OperationStatus status = new OperationStatus();
 
             // call the business services and get the farm plan
-            this._FarmPlan = BusinessServices.GetFarmPlan(FarmPlan.FarmPlanTypeEnum.Dairy, fileNameOrPath, isUserDefinedPath, ref status);
+            FarmPlan farmPlan = BusinessServices.GetFarmPlan(FarmPlan.FarmPlanTypeEnum.Dairy, fileNameOrPath, isUserDefinedPath, ref status);
 
             // show any errors
             if (status.HasErrors)
@@ -1364,6 +1367,7 @@ namespace RALNEREL.NMP.UI.Forms
             }
             else
             {
+                this._FarmPlan = farmPlan;
                 // nullify forms and assign the date
                 NullifyFormsShowNavigationAssignVersionAndShowFarmPlanForm();
             }

@@ -40,12 +40,14 @@ namespace RALNEREL.NMP.UI.Forms
                 this._MenuForm._FarmPlan.FarmFieldNutrientBudgetItemsAndNotes.FarmFieldNutrientBudgetItems,
                 this._MenuForm._FarmPlan.ManureAnalysisNitrogenPhosphatePotassiumRatiosBase,
                 ref operationStatus);
-            this._Notes = this._MenuForm._FarmPlan.FarmFieldNutrientBudgetItemsAndNotes.Notes;
+            this._Notes = this._MenuForm._FarmPlan.OffFarmUtilizationsAndNotes.Notes;
 
-            // On error, the summary and the off-farm rows are left unfilled.
+            // On error, the summary is left unfilled; the off-farm rows are still filled, so that
+            // a save keeps them.
             if (operationStatus.HasErrors)
             {
                 MessageBox.Show(operationStatus.Messages[0]);
+                this.PopulateFormFields(this._MenuForm._FarmPlan.OffFarmUtilizationsAndNotes.OffFarmUtilizations);
                 return;
             }
 
@@ -72,8 +74,6 @@ namespace RALNEREL.NMP.UI.Forms
 
             // Populate the uncontrolled fields from the object model and attach the correct notes.
             this.PopulateFormFields(this._MenuForm._FarmPlan.OffFarmUtilizationsAndNotes.OffFarmUtilizations);
-            // This must stay after the earlier assignment from the budget notes. That way the
-            // notes edited and saved on this screen are the off-farm notes.
             this._Notes = this._MenuForm._FarmPlan.OffFarmUtilizationsAndNotes.Notes;
 
         }
