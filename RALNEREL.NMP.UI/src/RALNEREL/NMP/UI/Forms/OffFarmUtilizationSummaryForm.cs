@@ -72,9 +72,8 @@ namespace RALNEREL.NMP.UI.Forms
 
             nutrientSummaryAppliedRemainingExcessForm.Show();
 
-            // Populate the uncontrolled fields from the object model and attach the correct notes.
+            // Populate the uncontrolled fields from the object model.
             this.PopulateFormFields(this._MenuForm._FarmPlan.OffFarmUtilizationsAndNotes.OffFarmUtilizations);
-            this._Notes = this._MenuForm._FarmPlan.OffFarmUtilizationsAndNotes.Notes;
 
         }
 
