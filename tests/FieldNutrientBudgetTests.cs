@@ -216,6 +216,18 @@ namespace RALNEREL.NMP.Tests
             }
         }
 
+        /// <summary>
+        /// Save (FormIsValidAndSave) selects the page's own error provider and validates through
+        /// MenuForm.FormIsValid, which lists the errors in a message box and saves nothing; this is
+        /// that validation.
+        /// </summary>
+        private static bool ValidateAsSave(FarmFieldNutrientBudgetForm page)
+        {
+            FieldInfo errorProviderType = typeof(FarmFieldNutrientBudgetForm).GetField("_ErrorProviderType", Private);
+            errorProviderType.SetValue(page, Enum.Parse(errorProviderType.FieldType, "FarmFieldNutrientBudgetErrorProvider"));
+            return page.ValidateChildren();
+        }
+
         [Fact]
         public void SpreadableAcresLeftEmptyIsRefused()
         {
@@ -228,12 +240,7 @@ namespace RALNEREL.NMP.Tests
                 Field<DecimalTextBox>(page, "txtFarmFieldSize").Text = "40";
                 txtSpreadableAcres.Text = "";
 
-                // Save (FormIsValidAndSave) selects the page's own error provider and validates
-                // through MenuForm.FormIsValid, which lists the errors in a message box and saves
-                // nothing; this is that validation.
-                FieldInfo errorProviderType = typeof(FarmFieldNutrientBudgetForm).GetField("_ErrorProviderType", Private);
-                errorProviderType.SetValue(page, Enum.Parse(errorProviderType.FieldType, "FarmFieldNutrientBudgetErrorProvider"));
-                Assert.False(page.ValidateChildren());
+                Assert.False(ValidateAsSave(page));
                 Assert.Equal("Spreadable acres is required. Please enter the spreadable acres.",
                     Field<ErrorProvider>(page, "FarmFieldNutrientBudgetErrorProvider").GetError(txtSpreadableAcres));
                 Assert.Empty(Field<FarmPlan>(menuForm, "_FarmPlan").FarmFieldNutrientBudgetItemsAndNotes.FarmFieldNutrientBudgetItems);
@@ -296,9 +303,7 @@ namespace RALNEREL.NMP.Tests
 
                 FarmFieldNutrientBudgetForm page = Assert.IsType<FarmFieldNutrientBudgetForm>(menuForm.ActiveMdiChild);
                 Assert.Equal("Creek Bottom", Text(page, "txtFarmFieldName"));
-                FieldInfo errorProviderType = typeof(FarmFieldNutrientBudgetForm).GetField("_ErrorProviderType", Private);
-                errorProviderType.SetValue(page, Enum.Parse(errorProviderType.FieldType, "FarmFieldNutrientBudgetErrorProvider"));
-                Assert.False(page.ValidateChildren());
+                Assert.False(ValidateAsSave(page));
                 Assert.Equal("The soil series is required. Please select the soil series.",
                     Field<ErrorProvider>(page, "FarmFieldNutrientBudgetErrorProvider").GetError(Field<ComboBox>(page, "cboSoilSeries")));
             }
